@@ -1,0 +1,824 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows;
+using System.Windows.Forms;
+using System.Collections;
+using System.Security.Principal;
+using System.IO;
+using System.Security.AccessControl;
+using Microsoft.Win32;
+
+namespace systemOptimizer
+{
+    /// <summary>
+    /// Gathers deletable Windows and browser files for the UI and deletes the checked ones on a
+    /// worker thread, adding their listed sizes to totalspacesaved.
+    /// </summary>
+    class WorkingBackEnd
+    {
+        public ClearWindowFiles clearWindowFiles;
+        public ClearBrowserFiles clearBrowserFiles;
+        [Flags]
+        private enum RecycleFlags : uint
+        {
+            SHERB_NOCONFIRMATION = 0x00000001,
+            SHERB_NOPROGRESSUI = 0x00000002,
+            SHERB_NOSOUND = 0x00000004
+        }
+
+        /// <summary>
+        /// A null root path empties the bin on every drive, and IntPtr.Zero gives any shell dialog
+        /// no owner window.
+        /// </summary>
+        [DllImport("Shell32.dll", CharSet = CharSet.Unicode)]
+        static extern uint SHEmptyRecycleBin(IntPtr hwnd, string
+            pszRootPath, RecycleFlags dwFlags);
+        public WorkingBackEnd()
+        {
+            clearWindowFiles = new ClearWindowFiles();
+            clearBrowserFiles = new ClearBrowserFiles();
+            
+        }
+
+        public bool callByTab2 = false;  
+
+        /// <summary>
+        /// Lists candidates from every Windows category. Only app temp (index 0) looks at its
+        /// whichFolder flag, and only when getOSInfo returns "7"; the other seven categories are
+        /// always collected here.
+        /// </summary>
+        public string[] getAllWinDeletableFiles()
+        {
+            string[] something = null;
+            string[] something1 = null;
+            string[] something2 = null;
+            string[] something3 = null;
+            string[] something4 = null;
+            string[] something5 = null;
+            string[] something6 = null;
+            string[] something7 = null;
+            int count = 0;
+           
+            // getOSInfo returns "7" for any NT 6.x with a nonzero minor version, and "" for major
+            // versions it does not list.
+            if (clearWindowFiles.whichFolder[0] && getOSInfo()=="7")
+            {
+                something = clearWindowFiles.getAppTempFiles();
+                if (something != null)
+                {
+                    count += something.Length;
+                }
+            }
+            
+             something1 = clearWindowFiles.getErrorReportFiles();
+                if (something1 != null)
+                {
+                    count += something1.Length;
+                }
+            
+             something2 = clearWindowFiles.getPreFetchFiles();
+                if (something2 != null)
+                {
+                    count += something2.Length;
+                }
+            
+             something3 =  clearWindowFiles.GetRecycleBinItems();
+                if ( something3!= null)
+                {
+                    count += something3.Length;
+                }
+            
+             something4 = clearWindowFiles.getSystemLogFiles();
+                if (something4 != null)
+                {
+                    count += something4.Length;
+                }
+            
+             something5 = clearWindowFiles.getThumbcache();
+                if (something5 != null)
+                {
+                    count += something5.Length;
+                }
+        
+             something6 = clearWindowFiles.getWindowTempFiles();
+                if (something6 != null)
+                {
+                    count += something6.Length;
+                }
+            
+             something7 = clearWindowFiles.getMemoryDumpFiles();
+                if (something7 != null)
+                {
+                    count += something7.Length;
+                }
+
+            // count adds up only the non-null arrays, and the AddRange calls below skip exactly
+            // those same nulls, so temp ends up exactly full.
+            string[] temp = new string[count];
+
+            ArrayList allFiles = new ArrayList();
+            
+            // ArrayList.AddRange(null) throws ArgumentNullException, so each empty try/catch drops
+            // a category that returned null.
+            try
+            {
+                allFiles.AddRange(something);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something1);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something2);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something3);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something4);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something5);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something6);
+            }
+            catch (Exception e)
+            {
+            }
+            
+            try
+            {
+                allFiles.AddRange(something7);
+            }
+            catch (Exception e)
+            {
+            }
+            int i = 0;
+            foreach (string j in allFiles)
+            {
+                temp[i++] = j;
+                
+            }
+            return temp;
+
+
+            
+        }
+
+        /// <summary>
+        /// Collects all four categories for every browser key found. The whichFolder arrays are
+        /// read here but not consulted.
+        /// </summary>
+        public string[] getAllBroswDeletableFiles()
+        {
+            string[] instBroswerList = clearBrowserFiles.getInstBrowserList();
+            ArrayList fileList = new ArrayList();
+            int count=0;
+            foreach (string i in instBroswerList)
+            {
+                // Matching is a case-sensitive substring test on the registry subkey name.
+                if (i.Contains("Google"))
+                {
+                    bool[] whichFolderGoogle = clearBrowserFiles.whichFolderGoogle;
+                }
+                if (i.Contains("EXPLORE"))
+                {
+                    bool[] whichFolderIE = clearBrowserFiles.whichFolderIE;
+
+                }
+                if (i.Contains("FIREFOX"))
+                {
+                    bool[] whichFolderFirefox = clearBrowserFiles.whichFolderFirefox;
+                }
+                // A null result throws on .Length before AddRange runs, so count and fileList stay
+                // in step.
+                try
+                {
+                
+                        string[] tempCookiesList = clearBrowserFiles.getBroswerCookie(i);
+                        count += tempCookiesList.Length;
+                        fileList.AddRange(tempCookiesList);
+                }
+                catch (Exception e)
+                {
+                }
+
+
+                try
+                {
+                    string[] tempHistoryList = clearBrowserFiles.getBroswerHistroy(i);
+                    count += tempHistoryList.Length;
+                    fileList.AddRange(tempHistoryList);
+                }
+                catch (Exception e)
+                {
+                }
+                try
+                {
+                    string[] tempCacheFileList = clearBrowserFiles.getCacheFiles(i);
+                    count += tempCacheFileList.Length;
+                    fileList.AddRange(tempCacheFileList);
+                }
+                catch (Exception e)
+                {
+                }
+                try
+                {
+                    string[] tempSavePasswordFileList = clearBrowserFiles.getSavePasswordFiles(i);
+                    count += tempSavePasswordFileList.Length;
+                    fileList.AddRange(tempSavePasswordFileList);
+                }
+                catch (Exception e)
+                {
+                }
+            }
+            int j = 0;
+            string[] temp = new string[count];
+
+            foreach (string k in fileList)
+            {
+                temp[j++] = k;
+
+            }
+            return temp;
+        }
+
+        /// <summary>
+        /// Same as the parameterless overload, except that every category is gated by its
+        /// whichFolder index: 0 app temp, 1 error reports, 2 prefetch, 3 recycle bin, 4 system
+        /// logs, 5 thumbnail cache, 6 Windows temp, 7 memory dumps. The bool argument is not read.
+        /// </summary>
+        public string[] getAllWinDeletableFiles(bool dumy)
+        {
+            string[] something = null;
+            string[] something1 = null;
+            string[] something2 = null;
+            string[] something3 = null;
+            string[] something4 = null;
+            string[] something5 = null;
+            string[] something6 = null;
+            string[] something7 = null;
+            int count = 0;
+
+            if (clearWindowFiles.whichFolder[0] && getOSInfo() == "7")
+            {
+                something = clearWindowFiles.getAppTempFiles();
+                if (something != null)
+                {
+                    count += something.Length;
+                }
+            }
+
+            if (clearWindowFiles.whichFolder[1])
+            {
+                something1 = clearWindowFiles.getErrorReportFiles();
+                if (something1 != null)
+                {
+                    count += something1.Length;
+                }
+            }
+
+            if (clearWindowFiles.whichFolder[2])
+            {
+                something2 = clearWindowFiles.getPreFetchFiles();
+                if (something2 != null)
+                {
+                    count += something2.Length;
+                }
+            }
+
+
+            if (clearWindowFiles.whichFolder[3])
+            {
+                something3 = clearWindowFiles.GetRecycleBinItems();
+                if (something3 != null)
+                {
+                    count += something3.Length;
+                }
+            }
+
+            if (clearWindowFiles.whichFolder[4])
+            {
+                something4 = clearWindowFiles.getSystemLogFiles();
+                if (something4 != null)
+                {
+                    count += something4.Length;
+                }
+            }
+
+            if (clearWindowFiles.whichFolder[5])
+            {
+                something5 = clearWindowFiles.getThumbcache();
+                if (something5 != null)
+                {
+                    count += something5.Length;
+                }
+            }
+
+            if (clearWindowFiles.whichFolder[6])
+            {
+                something6 = clearWindowFiles.getWindowTempFiles();
+                if (something6 != null)
+                {
+                    count += something6.Length;
+                }
+            }
+
+            if (clearWindowFiles.whichFolder[7])
+            {
+                something7 = clearWindowFiles.getMemoryDumpFiles();
+                if (something7 != null)
+                {
+                    count += something7.Length;
+                }
+            }
+
+            string[] temp = new string[count];
+
+            ArrayList allFiles = new ArrayList();
+
+            try
+            {
+                allFiles.AddRange(something);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something1);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something2);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something3);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something4);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something5);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something6);
+            }
+            catch (Exception e)
+            {
+            }
+
+            try
+            {
+                allFiles.AddRange(something7);
+            }
+            catch (Exception e)
+            {
+            }
+            int i = 0;
+            foreach (string j in allFiles)
+            {
+                temp[i++] = j;
+
+            }
+            return temp;
+
+
+
+        }
+
+        /// <summary>
+        /// Per browser, flag index 0 gates cookies, 1 history, 2 cache and 3 saved-login files. The
+        /// bool argument is not read.
+        /// </summary>
+        public string[] getAllBroswDeletableFiles(bool dumy)
+        {
+            string[] instBroswerList = clearBrowserFiles.getInstBrowserList();
+            ArrayList fileList = new ArrayList();
+            int count = 0;
+            foreach (string i in instBroswerList)
+            {
+                // Starts all false, so a key matching none of the three names contributes nothing.
+                // When a key matches several names, the last matching test wins.
+                bool[] tempBooleanList=new bool[4]; 
+                if (i.Contains("Google"))
+                {
+                    // This holds a reference to the shared flag array, not a copy.
+                    tempBooleanList = clearBrowserFiles.whichFolderGoogle;
+                }
+                if (i.Contains("EXPLORE"))
+                {
+                    tempBooleanList = clearBrowserFiles.whichFolderIE;
+
+                }
+                if (i.Contains("FIREFOX"))
+                {
+                    tempBooleanList = clearBrowserFiles.whichFolderFirefox;
+                }
+                if (tempBooleanList[0])
+                {
+                    try
+                    {
+
+                        string[] tempCookiesList = clearBrowserFiles.getBroswerCookie(i);
+                        count += tempCookiesList.Length;
+                        fileList.AddRange(tempCookiesList);
+                    }
+                    catch (Exception e)
+                    {
+                    }
+                }
+
+                if (tempBooleanList[1])
+                {
+                    try
+                    {
+                        string[] tempHistoryList = clearBrowserFiles.getBroswerHistroy(i);
+                        count += tempHistoryList.Length;
+                        fileList.AddRange(tempHistoryList);
+                    }
+                    catch (Exception e)
+                    {
+                    }
+                }
+                if (tempBooleanList[2])
+                {
+                    try
+                    {
+                        string[] tempCacheFileList = clearBrowserFiles.getCacheFiles(i);
+                        count += tempCacheFileList.Length;
+                        fileList.AddRange(tempCacheFileList);
+                    }
+                    catch (Exception e)
+                    {
+                    }
+                }
+                if (tempBooleanList[3])
+                {
+                    try
+                    {
+                        string[] tempSavePasswordFileList = clearBrowserFiles.getSavePasswordFiles(i);
+                        count += tempSavePasswordFileList.Length;
+                        fileList.AddRange(tempSavePasswordFileList);
+                    }
+                    catch (Exception e)
+                    {
+                    }
+                }
+            }
+            int j = 0;
+            string[] temp = new string[count];
+
+            foreach (string k in fileList)
+            {
+                temp[j++] = k;
+
+            }
+            return temp;
+        }
+
+        /// <summary>
+        /// Maps Environment.OSVersion to a short label. Unlisted platforms and versions return "".
+        /// </summary>
+        private string getOSInfo()
+        {
+           
+            //Get Operating system information.
+            OperatingSystem os = Environment.OSVersion;
+            //Get version information about the os.
+            Version vs = os.Version;
+
+            //Variable to hold our return value
+            string operatingSystem = "";
+
+            if (os.Platform == PlatformID.Win32Windows)
+            {
+                //This is a pre-NT version of Windows
+                switch (vs.Minor)
+                {
+                    case 0:
+                        operatingSystem = "95";
+                        break;
+                    case 10:
+                       if (vs.Revision.ToString() == "2222A")
+                            operatingSystem = "98SE";
+                        else   
+                            operatingSystem = "98";
+                        break;
+                    case 90:
+                        operatingSystem = "Me";
+                        break;
+                    default:
+                        break;
+                }
+            }
+            else if (os.Platform == PlatformID.Win32NT)
+            {
+                switch (vs.Major)
+                {
+                    case 3:
+                        operatingSystem = "NT 3.51";
+                        break;
+                    case 4:
+                        operatingSystem = "NT 4.0";
+                        break;
+                    case 5:
+                        if (vs.Minor == 0)
+                            operatingSystem = "2000";
+                        else
+                            operatingSystem = "XP";
+                        break;
+                    case 6:
+                        if(vs.Minor==0)
+                        operatingSystem = "Vista";
+                        else
+                        operatingSystem = "7";
+                        break;
+                    default:
+                        break;
+                }
+            } 
+
+            return operatingSystem;
+        
+        }
+
+        /// <summary>
+        /// Runs on the thread started by deleteFile and reads the two path arrays that deleteFile
+        /// filled. A second deleteFile call replaces those arrays while this may still be reading
+        /// them.
+        /// </summary>
+        private void deleteFileCallByThread()
+        {
+            int x;
+            bool deleteEmptyRecycleBinFlag=false;
+            try
+            {
+                // A null array throws here and is treated as zero items.
+                x = fileToBeDeleted.Length;
+            }
+            catch (Exception x1)
+            {
+                x = 0;
+            }
+            for (int i = 0; i < x; i++)
+            {
+
+                try
+                {
+                   
+                    // Entries without a drive colon are recycle-bin display names, and paths with
+                    // "\Prefetch\" (case-sensitive) are never deleted directly. Throwing sends
+                    // both kinds to the catch handling below.
+                    if (!fileToBeDeleted[i].Contains(":")||fileToBeDeleted[i].Contains("\\Prefetch\\"))
+                        throw new Exception();
+                    File.Delete(fileToBeDeleted[i]);
+                        
+                }
+                catch (Exception e)
+                {
+                   
+                    // The recycle bin is emptied at most once per run, however many bin entries
+                    // are checked.
+                    if (!fileToBeDeleted[i].Contains(":") && !deleteEmptyRecycleBinFlag)
+                    {
+                        // Flags 0 means none of the RecycleFlags suppressions apply, so the
+                        // shell's confirmation, progress UI and sound stay on.
+                        SHEmptyRecycleBin(IntPtr.Zero, null, 0);
+                        deleteEmptyRecycleBinFlag = true;
+                    }
+                    else
+                    {
+                        if (fileToBeDeleted[i].Contains("Prefetch"))
+                        {
+                            // "Prefetch" is 8 characters long, so "C:\Windows\Prefetch\A.pf" gives
+                            // the folder "C:\Windows\Prefetch".
+                            int j = fileToBeDeleted[i].LastIndexOf("Prefetch");
+                            // Only the folder's ACL is changed. The file itself is not retried in
+                            // this pass.
+                            changepermission(fileToBeDeleted[i].Substring(0, j + 8));
+                        }
+
+                        if (fileToBeDeleted[i].Contains("Explorer"))
+                        {
+                            int j = fileToBeDeleted[i].LastIndexOf("Explorer");
+                            
+                            try
+                            {
+                                // "Explorer" is also 8 characters long. A failed ACL change is
+                                // ignored.
+                                changepermission(fileToBeDeleted[i].Substring(0, j + 8));
+                            }
+                            catch (Exception e2)
+                            { }
+                            
+                        }
+
+
+                        if (fileToBeDeleted[i].Contains("Temp")|| fileToBeDeleted[i].Contains("temp"))
+                        {
+                            // The search ignores case, while the Contains test above it matches
+                            // only "Temp" or "temp". For example, "C:\Windows\Temp\x.tmp" gives
+                            // "C:\Windows\Temp" (j + 4).
+                            int j = fileToBeDeleted[i].LastIndexOf("Temp", StringComparison.OrdinalIgnoreCase);
+                            try
+                            {
+                                changepermission(fileToBeDeleted[i].Substring(0, j + 4));
+                            }
+                            catch (Exception e2)
+                            { }
+                        }
+                        
+                    }
+                }
+
+            }
+
+            try
+            {
+                x = fileToBeDeleted1.Length;
+            }
+            catch (Exception x1)
+            {
+                x = 0;
+            }
+            // Browser files get a single delete attempt. Failures are ignored, and no permission
+            // change is made for them.
+            for (int i = 0; i < x; i++)
+            {
+                try
+                {
+                    File.Delete(fileToBeDeleted1[i]);
+
+                }
+                catch (Exception e)
+                {
+                }
+            }
+            
+
+
+
+        }
+        string[] fileToBeDeleted = null;
+        string[] fileToBeDeleted1 = null;
+        
+        /// <summary>
+        /// Running total in bytes across all calls, never reset here. The int sum wraps past
+        /// 2147483647 bytes, about 2 GB.
+        /// </summary>
+        public int totalspacesaved=0;
+        /// <summary>
+        /// Copies the checked items' paths (subitem 1) into fields, adds their sizes (subitem 0) to
+        /// totalspacesaved, then starts the delete thread. The thread is not a background thread,
+        /// so it keeps the process alive until it finishes.
+        /// </summary>
+        public void deleteFile(ListView.CheckedListViewItemCollection fileToBeDeleted, 
+            ListView.CheckedListViewItemCollection fileToBeDeleted1)
+        {
+            if (fileToBeDeleted != null)
+            {
+                this.fileToBeDeleted = new string[fileToBeDeleted.Count];
+
+            }
+            if (fileToBeDeleted1 != null)
+            {
+                this.fileToBeDeleted1 = new string[fileToBeDeleted1.Count];
+            }
+
+            int i = 0;
+            foreach (ListViewItem j in fileToBeDeleted)
+            {
+                // ListViewSubItem.ToString() gives "ListViewSubItem: {text}", so Split('{')[1]
+                // then Split(' ')[0] extracts the number. For example, "12.5 KB" becomes 12.5 *
+                // 1024 = 12800.
+                if (j.SubItems[0].ToString().Contains("KB"))
+                {
+                    totalspacesaved += (int)(1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                else if (j.SubItems[0].ToString().Contains("MB"))
+                {
+                    totalspacesaved += (int)(1024*1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                else if (j.SubItems[0].ToString().Contains("GB"))
+                {
+                    totalspacesaved += (int)(1024 * 1024*1024* Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                else
+                {
+                    // Text with no unit is taken as bytes.
+                    totalspacesaved += (int)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                
+                 
+                this.fileToBeDeleted[i++] = j.SubItems[1].Text;
+
+            }
+            i = 0;
+            foreach (ListViewItem j in fileToBeDeleted1)
+            {
+                if (j.SubItems[0].ToString().Contains("KB"))
+                {
+                    totalspacesaved += (int)(1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                else if (j.SubItems[0].ToString().Contains("MB"))
+                {
+                    totalspacesaved += (int)(1024 * 1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                else if (j.SubItems[0].ToString().Contains("GB"))
+                {
+                    totalspacesaved += (int)(1024 * 1024 * 1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+                else
+                {
+                    totalspacesaved += (int)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                }
+
+                this.fileToBeDeleted1[i++] = j.SubItems[1].Text;
+
+            }
+
+            
+
+            
+            // The delete runs on its own thread. totalspacesaved is updated before any file is
+            // actually removed.
+            System.Threading.Thread t = new System.Threading.Thread(deleteFileCallByThread);
+            t.Start();
+        }
+
+        /// <summary>
+        /// Grants FullControl on the folder to the account named by Environment.UserDomainName.
+        /// Throws if the folder is missing or its ACL cannot be read or written.
+        /// </summary>
+        private void changepermission(string path)
+        {
+                DirectoryInfo dInfo = new DirectoryInfo(path);
+                DirectorySecurity dSecurity = dInfo.GetAccessControl();
+                string user = (WindowsIdentity.GetCurrent().Name);
+                string t1 = Environment.UserDomainName;
+                dSecurity.AddAccessRule(new FileSystemAccessRule(t1,
+                FileSystemRights.FullControl,
+                AccessControlType.Allow));
+                dInfo.SetAccessControl(dSecurity);
+        }
+
+    }
+}
