@@ -15,6 +15,12 @@ namespace systemOptimizer.customPopup
         private string exePath;
         private string exeName;
         
+        /// <summary>
+        /// The name and path that the last showPopup accepted; null when it was cancelled.
+        /// </summary>
+        public string ExePath { get { return exePath; } }
+        public string ExeName { get { return exeName; } }
+
         private Form frmSecondLayer;
         private GeneralPopup genPopup;
 
@@ -123,11 +129,11 @@ namespace systemOptimizer.customPopup
 
         private void picBoxOkBtn_MouseDown(object sender, MouseEventArgs e)
         {
-            exePath = txtBoxExePath.Text;
-            exeName = txtBoxName.Text;
+            string path = txtBoxExePath.Text;
+            string name = txtBoxName.Text;
 
             // The name is checked before the path, so only one error popup shows per click.
-            if (exeName.Length==0)
+            if (name.Length==0)
             {
                 genPopup.init(this.Location, this.Size, "Error!", "Enter Name of executable first.", "ok");
                 genPopup.showPopup();
@@ -136,13 +142,15 @@ namespace systemOptimizer.customPopup
 
             // Contains matches ".exe" or ".EXE" anywhere in the path, and only in those two
             // casings. The file must also exist.
-            if (exePath.Length == 0 ||  ((!exePath.Contains(".exe") && !exePath.Contains(".EXE")) || File.Exists(exePath) == false))
+            if (path.Length == 0 ||  ((!path.Contains(".exe") && !path.Contains(".EXE")) || File.Exists(path) == false))
             {
                 genPopup.init(this.Location, this.Size, "Error!", "Enter valid path of executable.", "ok");
                 genPopup.showPopup();
                 return;
             }
 
+            exePath = path;
+            exeName = name;
             DialogResult = DialogResult.Yes;
             // Hiding a modal form ends its ShowDialog call in frmSecondLayer_Shown.
             this.Hide();

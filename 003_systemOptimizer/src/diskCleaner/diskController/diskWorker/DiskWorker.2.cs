@@ -1,5 +1,3 @@
-using systemOptimizer.backEnd.diskCleaner;
-using systemOptimizer.diskCleaner.diskController.userControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Security.Principal;
 using System.Windows.Forms;
 using systemOptimizer.Properties;
-using systemOptimizer.diskCleaner.diskController.generalPopUp;
 
 namespace systemOptimizer.diskCleaner.diskController.diskWorker
 {
@@ -475,12 +472,12 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         private void DiskWorker_ItemMouseHover1(object sender, ListViewItemMouseHoverEventArgs e)
         {
             // Columns are Size then Name, so SubItems[1] is the file name.
-            toolTip3.Show(e.Item.SubItems[1].Text, lvs1[0]);
+            toolTipB.Show(e.Item.SubItems[1].Text, lvs1[0]);
         }
 
         private void DiskWorker_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
         {
-            toolTip1.Show(e.Item.SubItems[1].Text, lvs[0]);
+            toolTipA.Show(e.Item.SubItems[1].Text, lvs[0]);
         }
 
         private void panelfucker_VisibleChanged(object sender, EventArgs e)
@@ -606,8 +603,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         {
             // ra falls in 40..59 and ra1 in 61..80, so ra < ra1 always holds. The progress runs in
             // phases: analysis up to ra, after analysis up to ra1, defrag at ra1, then up to 100.
-            ra = r.Next(40, 60);
-            ra1 = r.Next(61, 81);
+            ra = random.Next(40, 60);
+            ra1 = random.Next(61, 81);
             // This stays false from here until RunWorkerCompleted sets it back.
             BoolcanYouBeClose = false;
             proc = optimizerBackEnd.startDefragAnalysis(diskToBeOptimizes);

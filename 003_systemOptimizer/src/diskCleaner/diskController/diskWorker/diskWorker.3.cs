@@ -2,13 +2,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using systemOptimizer.diskCleaner.diskController.folderCleaner;
-using systemOptimizer.diskCleaner.diskController.fileCleaner;
-using systemOptimizer.diskCleaner.diskController.DataHandler;
-using systemOptimizer.diskCleaner.diskController.clipbardCleaner;
-using systemOptimizer.diskCleaner.diskController.iniHandler;
 using systemOptimizer.generalPopup;
-using systemOptimizer.diskCleaner.diskController.workingBackEndObj;
 using systemOptimizer.Properties;
 using System.IO;
 using systemOptimizer.diskCleaner.diskController;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using generalPopup;
 using Microsoft.Win32;
 using systemOptimizer.registryOptimizer.regCleaner.regCleanWorker;
 
@@ -632,6 +631,8 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
 
         private void updateSystemSummary()
         {
+            // The two lines that fetchSystemSummary reads back: the date and the issue count.
+            File.WriteAllLines(dbPath, new string[] { DateTime.Now.ToString(), totalIssue.ToString() });
         }
 
         private void fetchSystemSummary()

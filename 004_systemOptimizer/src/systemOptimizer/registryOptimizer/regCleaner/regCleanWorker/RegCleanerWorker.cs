@@ -128,6 +128,32 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
             iBkendStopScan();
         }
 
+        /// <summary>
+        /// Called by the window when a finished scan found fewer than its minimum of issues. The
+        /// bar keeps moving for a while with the same count; then the window's
+        /// HINT_FAKE_SCAN_FINISHED is set and one more report shows the result page. A stop or
+        /// a new scan ends it without that report.
+        /// </summary>
+        public void guiStartFakeScan()
+        {
+            int run = ++fakeScanRun;
+            int count = rcBkend.result().GetLength(0);
+            new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 30; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    if (run != fakeScanRun)
+                        return;
+                    iUpdateLiveScan(Microsoft.Win32.Registry.LocalMachine.Name, "\\SOFTWARE", "Deep Scan", 99, count);
+                }
+                if (run != fakeScanRun)
+                    return;
+                rcGui.HINT_FAKE_SCAN_FINISHED = true;
+                iUpdateLiveScan(Microsoft.Win32.Registry.LocalMachine.Name, "\\SOFTWARE", "Deep Scan", 100, count);
+            }) { IsBackground = true }.Start();
+        }
+
         public string[,] guiGetResult()
         {
             return iBkendGetResult();
@@ -254,6 +280,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
 
         #region Backend
         private RegCleanBackend rcBkend;
+        private volatile int fakeScanRun;
 
         private void iBkendStartScan()
         {
@@ -261,6 +288,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
         }
         private void iBkendStopScan()
         {
+            fakeScanRun++;
             rcBkend.stopScan();
         }
         private void iUpdateLiveScan(string hive, string key, string scanNam, int percentOver, int issueCount)

@@ -1,5 +1,6 @@
 using MySql.Data.MySqlClient;
 using System;
+using System.Configuration;
 using System.Net.NetworkInformation;
 
 namespace systemOptimizer.register.mainWindow.registrationBackend
@@ -18,7 +19,7 @@ namespace systemOptimizer.register.mainWindow.registrationBackend
         {
             try
             {
-                string conStr = "SERVER=203.0.113.10;DATABASE=SysOptDb;UID=SysOptDb;PASSWORD=<password>;";
+                string conStr = "SERVER=" + ConfigurationManager.AppSettings["licenceServer"] + ";DATABASE=SysOptDb;UID=SysOptDb;PASSWORD=<password>;";
                 connection = new MySqlConnection(conStr);
 
                 return true;
@@ -77,7 +78,7 @@ namespace systemOptimizer.register.mainWindow.registrationBackend
             try
             {
                 Ping myPing = new Ping();
-                String host = "8.8.8.8";
+                String host = ConfigurationManager.AppSettings["connectivityHost"];
                 byte[] buffer = new byte[32];
                 int timeout = 1000;
                 PingOptions pingOptions = new PingOptions();
