@@ -66,3 +66,45 @@ static class TestEnv
         timer.Start();
     }
 }
+
+static class FormsHelper
+{
+    public static T Find<T>(Control parent, string name) where T : Control
+    {
+        return (T)parent.Controls.Find(name, true)[0];
+    }
+
+    /// <summary>
+    /// Raises a control's Click as a user's click does.
+    /// </summary>
+    public static void Click(Control control)
+    {
+        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+    }
+
+    public static object Field(object owner, string name)
+    {
+        return owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+    }
+
+    /// <summary>
+    /// Closes the next visible form of type T once it shows, after running an action on it.
+    /// </summary>
+    public static void CloseWhenShown<T>(Action<T> act = null) where T : Form
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form form in Application.OpenForms)
+                if (form is T && form.Visible)
+                {
+                    timer.Stop();
+                    if (act != null)
+                        act((T)form);
+                    form.Close();
+                    return;
+                }
+        };
+        timer.Start();
+    }
+}
