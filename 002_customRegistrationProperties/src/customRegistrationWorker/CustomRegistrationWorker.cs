@@ -129,6 +129,7 @@ namespace systemOptimizer.register.mainWindow.customRegistrationWorker
             // picBoxRegisterNow
             // 
             this.picBoxRegisterNow.BackgroundImage = global::customRegistration.Properties.Resources.registerNowIdle;
+            this.picBoxRegisterNow.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picBoxRegisterNow.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picBoxRegisterNow.Location = new System.Drawing.Point(300, 420);
             this.picBoxRegisterNow.Name = "picBoxRegisterNow";
@@ -140,6 +141,7 @@ namespace systemOptimizer.register.mainWindow.customRegistrationWorker
             // picBoxClose
             // 
             this.picBoxClose.BackgroundImage = global::customRegistration.Properties.Resources.close;
+            this.picBoxClose.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picBoxClose.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picBoxClose.Location = new System.Drawing.Point(710, 10);
             this.picBoxClose.Name = "picBoxClose";

@@ -144,6 +144,7 @@ namespace systemOptimizer.register.mainWindow.registrationGui
             // picBoxActivate
             // 
             this.picBoxActivate.BackgroundImage = global::registration.Properties.Resources.activateIdle;
+            this.picBoxActivate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picBoxActivate.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picBoxActivate.Location = new System.Drawing.Point(140, 160);
             this.picBoxActivate.Name = "picBoxActivate";
@@ -155,6 +156,7 @@ namespace systemOptimizer.register.mainWindow.registrationGui
             // picBoxClose
             // 
             this.picBoxClose.BackgroundImage = global::registration.Properties.Resources.close;
+            this.picBoxClose.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picBoxClose.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picBoxClose.Location = new System.Drawing.Point(385, 5);
             this.picBoxClose.Name = "picBoxClose";
