@@ -318,6 +318,8 @@ namespace systemOptimizer
             // 
             // panelContent
             // 
+            // The modules draw on a transparent background, some in white: a grey area shows them.
+            this.panelContent.BackColor = System.Drawing.Color.Gray;
             this.panelContent.Controls.Add(this.pageHome);
             this.panelContent.Controls.Add(this.pagePcCare);
             this.panelContent.Controls.Add(this.pageMaintenance);
@@ -329,6 +331,7 @@ namespace systemOptimizer
             // pageHome
             // 
             this.pageHome.Controls.Add(this.lblHomeJunk);
+            this.pageHome.BackColor = System.Drawing.Color.White;
             this.pageHome.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pageHome.Name = "pageHome";
             this.lblHomeJunk.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
@@ -345,6 +348,7 @@ namespace systemOptimizer
             this.pagePcCare.Controls.Add(this.lblPcJunk);
             this.pagePcCare.Controls.Add(this.panelPcJunk);
             this.pagePcCare.Controls.Add(this.panelPcTemp);
+            this.pagePcCare.BackColor = System.Drawing.Color.White;
             this.pagePcCare.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pagePcCare.Name = "pagePcCare";
             this.btnPcScan.Location = new System.Drawing.Point(20, 20);
@@ -398,6 +402,7 @@ namespace systemOptimizer
             // pageRegister
             // 
             this.pageRegister.Controls.Add(this.btnRegister);
+            this.pageRegister.BackColor = System.Drawing.Color.White;
             this.pageRegister.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pageRegister.Name = "pageRegister";
             this.btnRegister.Location = new System.Drawing.Point(20, 30);
