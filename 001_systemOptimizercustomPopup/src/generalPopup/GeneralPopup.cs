@@ -52,15 +52,25 @@ namespace systemOptimizer.generalPopup
             }
             Location = new Point(location.X + (size.Width - Width) / 2, location.Y + (size.Height - Height) / 2);
 
-            frmSecondLayer = new Form();
-            frmSecondLayer.Location = location;
-            frmSecondLayer.Size = size;
-            frmSecondLayer.BackColor = Color.Black;
-            frmSecondLayer.FormBorderStyle = FormBorderStyle.None;
-            frmSecondLayer.Opacity = 0.6;
-            frmSecondLayer.ShowInTaskbar = false;
-            frmSecondLayer.StartPosition = FormStartPosition.Manual;
+            frmSecondLayer = darkLayer(location, size);
             frmSecondLayer.Shown += new EventHandler(frmSecondLayer_Shown);
+        }
+
+        /// <summary>
+        /// The backdrop of a modal popup: a borderless black form at 60% opacity over the given
+        /// rectangle.
+        /// </summary>
+        internal static Form darkLayer(Point location, Size size)
+        {
+            Form layer = new Form();
+            layer.Location = location;
+            layer.Size = size;
+            layer.BackColor = Color.Black;
+            layer.FormBorderStyle = FormBorderStyle.None;
+            layer.Opacity = 0.6;
+            layer.ShowInTaskbar = false;
+            layer.StartPosition = FormStartPosition.Manual;
+            return layer;
         }
 
         private void addButton(string text, DialogResult result)

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using systemOptimizer.generalPopup;
 using systemOptimizer.register.mainWindow.registrationWorker;
 
 namespace systemOptimizer.register.mainWindow.customRegistrationWorker
@@ -41,14 +42,7 @@ namespace systemOptimizer.register.mainWindow.customRegistrationWorker
         public void showGui(Point loc)
         {
             Location = loc;
-            frmSecondLayer = new Form();
-            frmSecondLayer.Location = loc;
-            frmSecondLayer.Size = Size;
-            frmSecondLayer.BackColor = Color.Black;
-            frmSecondLayer.FormBorderStyle = FormBorderStyle.None;
-            frmSecondLayer.Opacity = 0.6;
-            frmSecondLayer.ShowInTaskbar = false;
-            frmSecondLayer.StartPosition = FormStartPosition.Manual;
+            frmSecondLayer = GeneralPopup.darkLayer(loc, Size);
             frmSecondLayer.Shown += new EventHandler(frmSecondLayer_Shown);
             frmSecondLayer.ShowDialog();
         }
