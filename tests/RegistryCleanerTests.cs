@@ -200,4 +200,31 @@ public class RegistryCleanerTests
         Assert.Equal(1, reports);
         Assert.True(worker.canYouBeClosed());
     }
+
+    /// <summary>
+    /// With fewer issues than the window's minimum the bar runs on, then the result page shows
+    /// the real count, and the summary that a registered window shows next time holds it.
+    /// </summary>
+    [Fact]
+    public void AFewIssuesStillReachTheResultPageAndTheSummary()
+    {
+        TestEnv.Fresh();
+        Set(Registry.LocalMachine, CV + "Run", "Gone1", "/no/such/a.exe");
+        Set(Registry.LocalMachine, CV + "Run", "Gone2", "/no/such/b.exe");
+        RegCleanerWorker worker = new RegCleanerWorker(true, true);
+        System.Windows.Forms.Form gui = worker.showGui();
+        gui.Show();
+        worker.guiStartScan();
+
+        System.Windows.Forms.Control result = gui.Controls.Find("panelScanResult", true)[0];
+        Assert.True(TestEnv.WaitFor(() => result.Visible, 15000));
+        Assert.Equal("2 Total Issues", gui.Controls.Find("lblTotIssueFound", true)[0].Text);
+        Assert.Equal(2, worker.guiGetResult().GetLength(0));
+        gui.Dispose();
+
+        System.Windows.Forms.Form next = new RegCleanerWorker(true, true).showGui();
+        Assert.Equal("2 issues found", next.Controls.Find("lblLastScanResult", true)[0].Text);
+        Assert.Equal(DateTime.Now.Date, DateTime.Parse(next.Controls.Find("lblLastScanDate", true)[0].Text).Date);
+        File.Delete(System.Windows.Forms.Application.StartupPath + "\\db");
+    }
 }
