@@ -132,12 +132,14 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
         /// Called by the window when a finished scan found fewer than its minimum of issues. The
         /// bar keeps moving for a while with the same count; then the window's
         /// HINT_FAKE_SCAN_FINISHED is set and one more report shows the result page. A stop or
-        /// a new scan ends it without that report.
+        /// a new scan ends it without that report. Until then the back end counts as busy, so
+        /// leaving asks first.
         /// </summary>
         public void guiStartFakeScan()
         {
             int run = ++fakeScanRun;
             int count = rcBkend.result().GetLength(0);
+            rcBkend.busy = true;
             new System.Threading.Thread(() =>
             {
                 for (int i = 0; i < 30; i++)
@@ -149,6 +151,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
                 }
                 if (run != fakeScanRun)
                     return;
+                rcBkend.busy = false;
                 rcGui.HINT_FAKE_SCAN_FINISHED = true;
                 iUpdateLiveScan(Microsoft.Win32.Registry.LocalMachine.Name, "\\SOFTWARE", "Deep Scan", 100, count);
             }) { IsBackground = true }.Start();
