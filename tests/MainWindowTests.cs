@@ -24,6 +24,18 @@ public class MainWindowTests
     }
 
     /// <summary>
+    /// An administrator's start schedules the logon program, which the build makes as
+    /// LogonScript.exe, to run once at the next logon.
+    /// </summary>
+    [Fact]
+    public void AnAdministratorsStartSchedulesLogonScript()
+    {
+        TestEnv.Fresh();
+        typeof(SystemOptimizerGrandPaGUI).Assembly.GetType("systemOptimizer.Program").GetMethod("add2StartUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+        Assert.EndsWith("LogonScript.exe", (string)Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\RunOnce").GetValue("SystemOptimizer"));
+    }
+
+    /// <summary>
     /// Unregistered, PC Care's Fix opens the registration dialog and the registry stays as the
     /// scan found it.
     /// </summary>

@@ -59,8 +59,8 @@ namespace systemOptimizer
                 // Windows deletes RunOnce values once they run, so the helper runs once per
                 // scheduling. Each administrator launch schedules it again.
                 RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\RunOnce", true);
-                // Example: C:\Tools\App.exe gives C:\Tools\ForRunOnce.exe.
-                key.SetValue("SystemOptimizer", applicationPath + "ForRunOnce.exe");
+                // Example: C:\Tools\App.exe gives C:\Tools\LogonScript.exe.
+                key.SetValue("SystemOptimizer", applicationPath + "LogonScript.exe");
            }
         }
         private static bool isAllowed()
