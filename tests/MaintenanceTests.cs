@@ -92,6 +92,8 @@ public class MaintenanceTests
         Entry(Registry.CurrentUser, "c", "App C", "3.0", "Maker C", null);
 
         UninstallerWorker worker = new UninstallerWorker(true, true);
+        // Other code (the registry scan) opening and closing the same key must not lose it.
+        Registry.LocalMachine.OpenSubKey(UNINSTALL + "a").Dispose();
 
         Assert.Equal(3, worker.getNumberOfPrograms());
         Assert.Equal(new[] { "App A", "App B" }, worker.getRow0().Cast<string>().OrderBy(n => n));
@@ -116,6 +118,7 @@ public class MaintenanceTests
         Entry(Registry.LocalMachine, "mine", "My App", null, null, script + " mine");
         Entry(Registry.LocalMachine, "other", "Other App", null, null, null);
         UninstallerWorker worker = new UninstallerWorker(true, true);
+        Registry.LocalMachine.OpenSubKey(UNINSTALL + "mine").Dispose();
 
         worker.uninstallTheProcess("My App");
 

@@ -12,7 +12,9 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerWo
     /// <summary>
     /// Feeds UninstallerGui from the Uninstall keys: tab 0 holds HKLM's programs, tab 1 HKCU's,
     /// one row per entry that has a DisplayName. The per-row lookups take the row position as
-    /// the window passes it, counted over tab 0 and then tab 1.
+    /// the window passes it, counted over tab 0 and then tab 1. Each entry is kept as the values
+    /// read from its key, not as the key: under Mono, code that closes the same key elsewhere
+    /// would end a kept RegistryKey.
     /// </summary>
     public class UninstallerWorker
     {
@@ -20,7 +22,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerWo
         private const string LAST_UNINSTALL_FILE = "lastUninstalled.txt";
         private bool isReg;
         private string programFolder;
-        private List<RegistryKey>[] entries;
+        private List<Dictionary<string, object>>[] entries;
         private UninstallerGui gui;
 
         public UninstallerWorker(bool isAdmin, bool isReg)
@@ -34,21 +36,21 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerWo
 
         private void loadEntries()
         {
-            entries = new List<RegistryKey>[] { readEntries(Registry.LocalMachine), readEntries(Registry.CurrentUser) };
+            entries = new List<Dictionary<string, object>>[] { readEntries(Registry.LocalMachine), readEntries(Registry.CurrentUser) };
         }
 
-        private static List<RegistryKey> readEntries(RegistryKey root)
+        private static List<Dictionary<string, object>> readEntries(RegistryKey root)
         {
-            List<RegistryKey> list = new List<RegistryKey>();
+            List<Dictionary<string, object>> list = new List<Dictionary<string, object>>();
             using (RegistryKey uninstall = root.OpenSubKey(UNINSTALL_KEY))
             {
                 if (uninstall == null)
                     return list;
                 foreach (string name in uninstall.GetSubKeyNames())
                 {
-                    RegistryKey entry = uninstall.OpenSubKey(name);
-                    if (entry != null && entry.GetValue("DisplayName") is string)
-                        list.Add(entry);
+                    using (RegistryKey entry = uninstall.OpenSubKey(name))
+                        if (entry != null && entry.GetValue("DisplayName") is string)
+                            list.Add(entry.GetValueNames().ToDictionary(v => v, v => entry.GetValue(v), StringComparer.OrdinalIgnoreCase));
                 }
             }
             return list;
@@ -94,18 +96,23 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerWo
             return rows(entries[1]);
         }
 
-        private static string[,] rows(List<RegistryKey> list)
+        private static string[,] rows(List<Dictionary<string, object>> list)
         {
             string[,] table = new string[list.Count, 1];
             for (int i = 0; i < list.Count; i++)
-                table[i, 0] = (string)list[i].GetValue("DisplayName");
+                table[i, 0] = value(list[i], "DisplayName");
             return table;
         }
 
         private string lookup(int index, string valueName)
         {
-            RegistryKey entry = entries[0].Concat(entries[1]).ElementAtOrDefault(index);
-            return entry == null ? null : entry.GetValue(valueName) as string;
+            return value(entries[0].Concat(entries[1]).ElementAtOrDefault(index), valueName);
+        }
+
+        private static string value(Dictionary<string, object> entry, string valueName)
+        {
+            object data;
+            return entry != null && entry.TryGetValue(valueName, out data) ? data as string : null;
         }
 
         /// <summary>
@@ -162,8 +169,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerWo
         /// </summary>
         public void uninstallTheProcess(string name)
         {
-            RegistryKey entry = entries[0].Concat(entries[1]).FirstOrDefault(e => (string)e.GetValue("DisplayName") == name);
-            string command = entry == null ? null : entry.GetValue("UninstallString") as string;
+            string command = value(entries[0].Concat(entries[1]).FirstOrDefault(e => value(e, "DisplayName") == name), "UninstallString");
             if (command == null)
                 return;
             string file, arguments;
