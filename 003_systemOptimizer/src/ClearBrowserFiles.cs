@@ -35,9 +35,11 @@ namespace systemOptimizer
         /// </summary>
         public string[] getInstBrowserList()
         {
-            RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet");
-            string[] arr = rk.GetSubKeyNames();
-            return arr;
+            using (RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet"))
+            {
+                string[] arr = rk.GetSubKeyNames();
+                return arr;
+            }
         
         }
 
@@ -69,7 +71,7 @@ namespace systemOptimizer
                     }
                     catch (Exception ex)
                     {
-                        return null;
+                       
                     }
                     int count=0;
                     try
@@ -88,11 +90,12 @@ namespace systemOptimizer
                     }
                     string[] temp = new string[count];
                     int i = 0;
-                    foreach (string j in x)
+                    // Either folder may be missing; the files of the other are still returned.
+                    foreach (string j in x ?? new string[0])
                     {
                         temp[i++] = j;
                     }
-                    foreach (string j in y)
+                    foreach (string j in y ?? new string[0])
                     {
                         temp[i++] = j;
                     }
@@ -126,6 +129,7 @@ namespace systemOptimizer
                         }
                         catch (Exception ex)
                         {
+                            return null;
                         }
                     
                     foreach (string k in dir)
@@ -133,9 +137,9 @@ namespace systemOptimizer
 
                         // Only the first "*cache*" subfolder of each profile is checked, and its
                         // name must contain "Cache" with a capital C. The files come from the
-                        // first profile that passes.
+                        // first profile that passes; a profile without such a folder is passed over.
                         string[] dir2 = Directory.GetDirectories(k, "*cache*");
-                        if (dir2[0].Contains("Cache"))
+                        if (dir2.Length > 0 && dir2[0].Contains("Cache"))
                         {
                             string[] filelist = Directory.GetFiles(dir2[0], "*", SearchOption.AllDirectories);
                             return filelist;
@@ -263,7 +267,6 @@ namespace systemOptimizer
                 }
                 catch (Exception ex)
                 {
-                    return null;
 
                 }
 
@@ -287,12 +290,13 @@ namespace systemOptimizer
                 string[] temp = new string[count];
                 int i = 0;
 
-                foreach (string j in cookiesList)
+                // Either listing may have failed; the files of the other are still returned.
+                foreach (string j in cookiesList ?? new string[0])
                 {
                     temp[i++] = j;
                 }
 
-                foreach (string j in localStorage)
+                foreach (string j in localStorage ?? new string[0])
                 {
                     temp[i++] = j;
                 }
@@ -369,9 +373,10 @@ namespace systemOptimizer
                 {
                     try
                     {
+                        // Internet Explorer's own data folder, not Chrome's profile.
                         string path = Environment.GetFolderPath(
                         Environment.SpecialFolder.LocalApplicationData);
-                        fileList = Directory.GetFiles(path + @"\Google\Chrome\User Data\Default",
+                        fileList = Directory.GetFiles(path + @"\Microsoft\Internet Explorer",
                             "*Login*", SearchOption.AllDirectories);
                         return fileList;
                     }
@@ -406,17 +411,16 @@ namespace systemOptimizer
 
 
         /// <summary>
-        /// Each length is cast to int, so files of 2 GB or more do not fit. Throws if a listed file
-        /// does not exist.
+        /// Throws if a listed file does not exist.
         /// </summary>
-        public int[] getFileSize(string[] filelist)
+        public long[] getFileSize(string[] filelist)
         {
-            int[] size = new int[filelist.Length];
+            long[] size = new long[filelist.Length];
             int j = 0;
             foreach (string i in filelist)
             {
                 FileInfo f = new FileInfo(i);
-                size[j++] = (int)(f.Length);
+                size[j++] = f.Length;
             }
             return size;
         }

@@ -54,7 +54,8 @@ namespace systemOptimizer
                         operatingSystem = "95";
                         break;
                     case 10:
-                        if (vs.Revision.ToString() == "2222A")
+                        // 98 SE is build 2222 ("4.10.2222 A"); the first edition is 1998.
+                        if (vs.Build == 2222)
                             operatingSystem = "98SE";
                         else
                             operatingSystem = "98";
@@ -199,8 +200,23 @@ namespace systemOptimizer
             try
             {
                 string path = System.IO.Path.GetTempPath();
-                string[] filelist = Directory.GetFiles(path, "*", SearchOption.AllDirectories);
-                return filelist;
+                // Each folder is listed on its own, so a subfolder that cannot be read is skipped
+                // instead of failing the whole listing.
+                List<string> filelist = new List<string>();
+                void addFiles(string folder)
+                {
+                    try
+                    {
+                        filelist.AddRange(Directory.GetFiles(folder));
+                        foreach (string subfolder in Directory.GetDirectories(folder))
+                            addFiles(subfolder);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                addFiles(path);
+                return filelist.ToArray();
             }
             catch (Exception e)
             {
@@ -358,17 +374,16 @@ namespace systemOptimizer
         }
 
         /// <summary>
-        /// Each length is cast to int, so files of 2 GB or more do not fit. Throws if a listed file
-        /// does not exist.
+        /// Throws if a listed file does not exist.
         /// </summary>
-        public int[] getFileSize(string[] filelist)
+        public long[] getFileSize(string[] filelist)
         {
-            int[] size = new int[filelist.Length];
+            long[] size = new long[filelist.Length];
             int j = 0;
             foreach (string i in filelist)
             {
                 FileInfo f=new FileInfo(i);
-                size[j++] = (int)(f.Length);
+                size[j++] = f.Length;
             }
             return size;
         }

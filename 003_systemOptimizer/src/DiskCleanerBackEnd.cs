@@ -12,7 +12,7 @@ namespace systemOptimizer
     /// </summary>
     class DiskCleanerBackEnd:Form
     {
-        public int totalSize;
+        public long totalSize;
         string location;
         bool isScanPerformed;
         public DateTime lastScanDateTime;
@@ -99,11 +99,11 @@ namespace systemOptimizer
                     junkFileList = workingBackEndObj.getAllWinDeletableFiles(true);
                 try
                 {
-                    temporaryFileFound = junkFileList.Length;
+                    junkFileFound = junkFileList.Length;
                 }
                 catch (Exception)
                 {
-                    temporaryFileFound = 0;
+                    junkFileFound = 0;
                 }
                 return  junkFileList;
             }
@@ -114,11 +114,11 @@ namespace systemOptimizer
                 tempFileList = workingBackEndObj.getAllBroswDeletableFiles(true);
             try
             {
-                junkFileFound = tempFileList.Length;
+                temporaryFileFound = tempFileList.Length;
             }
             catch (Exception)
             {
-                junkFileFound = 0;
+                temporaryFileFound = 0;
             }
             return tempFileList;
         }

@@ -557,7 +557,8 @@ namespace systemOptimizer
                         operatingSystem = "95";
                         break;
                     case 10:
-                       if (vs.Revision.ToString() == "2222A")
+                       // 98 SE is build 2222 ("4.10.2222 A"); the first edition is 1998.
+                       if (vs.Build == 2222)
                             operatingSystem = "98SE";
                         else   
                             operatingSystem = "98";
@@ -601,11 +602,10 @@ namespace systemOptimizer
         }
 
         /// <summary>
-        /// Runs on the thread started by deleteFile and reads the two path arrays that deleteFile
-        /// filled. A second deleteFile call replaces those arrays while this may still be reading
-        /// them.
+        /// Runs on the thread started by deleteFile, on the two path arrays that deleteFile filled
+        /// for it. A later deleteFile call fills new arrays, so this run's arrays stay as they were.
         /// </summary>
-        private void deleteFileCallByThread()
+        private void deleteFileCallByThread(string[] fileToBeDeleted, string[] fileToBeDeleted1)
         {
             int x;
             bool deleteEmptyRecycleBinFlag=false;
@@ -625,8 +625,8 @@ namespace systemOptimizer
                 {
                    
                     // Entries without a drive colon are recycle-bin display names, and paths with
-                    // "\Prefetch\" (case-sensitive) are never deleted directly. Throwing sends
-                    // both kinds to the catch handling below.
+                    // "\Prefetch\" (case-sensitive) are deleted only once their folder is opened
+                    // up. Throwing sends both kinds to the catch handling below.
                     if (!fileToBeDeleted[i].Contains(":")||fileToBeDeleted[i].Contains("\\Prefetch\\"))
                         throw new Exception();
                     File.Delete(fileToBeDeleted[i]);
@@ -651,9 +651,13 @@ namespace systemOptimizer
                             // "Prefetch" is 8 characters long, so "C:\Windows\Prefetch\A.pf" gives
                             // the folder "C:\Windows\Prefetch".
                             int j = fileToBeDeleted[i].LastIndexOf("Prefetch");
-                            // Only the folder's ACL is changed. The file itself is not retried in
-                            // this pass.
-                            changepermission(fileToBeDeleted[i].Substring(0, j + 8));
+                            try
+                            {
+                                // A failed ACL change is ignored, as for the folders below.
+                                changepermission(fileToBeDeleted[i].Substring(0, j + 8), fileToBeDeleted[i]);
+                            }
+                            catch (Exception e2)
+                            { }
                         }
 
                         if (fileToBeDeleted[i].Contains("Explorer"))
@@ -664,7 +668,7 @@ namespace systemOptimizer
                             {
                                 // "Explorer" is also 8 characters long. A failed ACL change is
                                 // ignored.
-                                changepermission(fileToBeDeleted[i].Substring(0, j + 8));
+                                changepermission(fileToBeDeleted[i].Substring(0, j + 8), fileToBeDeleted[i]);
                             }
                             catch (Exception e2)
                             { }
@@ -680,7 +684,7 @@ namespace systemOptimizer
                             int j = fileToBeDeleted[i].LastIndexOf("Temp", StringComparison.OrdinalIgnoreCase);
                             try
                             {
-                                changepermission(fileToBeDeleted[i].Substring(0, j + 4));
+                                changepermission(fileToBeDeleted[i].Substring(0, j + 4), fileToBeDeleted[i]);
                             }
                             catch (Exception e2)
                             { }
@@ -721,10 +725,9 @@ namespace systemOptimizer
         string[] fileToBeDeleted1 = null;
         
         /// <summary>
-        /// Running total in bytes across all calls, never reset here. The int sum wraps past
-        /// 2147483647 bytes, about 2 GB.
+        /// Running total in bytes across all calls, never reset here.
         /// </summary>
-        public int totalspacesaved=0;
+        public long totalspacesaved=0;
         /// <summary>
         /// Copies the checked items' paths (subitem 1) into fields, adds their sizes (subitem 0) to
         /// totalspacesaved, then starts the delete thread. The thread is not a background thread,
@@ -751,20 +754,20 @@ namespace systemOptimizer
                 // 1024 = 12800.
                 if (j.SubItems[0].ToString().Contains("KB"))
                 {
-                    totalspacesaved += (int)(1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 else if (j.SubItems[0].ToString().Contains("MB"))
                 {
-                    totalspacesaved += (int)(1024*1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(1024*1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 else if (j.SubItems[0].ToString().Contains("GB"))
                 {
-                    totalspacesaved += (int)(1024 * 1024*1024* Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(1024 * 1024*1024* Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 else
                 {
                     // Text with no unit is taken as bytes.
-                    totalspacesaved += (int)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 
                  
@@ -776,19 +779,19 @@ namespace systemOptimizer
             {
                 if (j.SubItems[0].ToString().Contains("KB"))
                 {
-                    totalspacesaved += (int)(1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 else if (j.SubItems[0].ToString().Contains("MB"))
                 {
-                    totalspacesaved += (int)(1024 * 1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(1024 * 1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 else if (j.SubItems[0].ToString().Contains("GB"))
                 {
-                    totalspacesaved += (int)(1024 * 1024 * 1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(1024 * 1024 * 1024 * Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
                 else
                 {
-                    totalspacesaved += (int)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
+                    totalspacesaved += (long)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
 
                 this.fileToBeDeleted1[i++] = j.SubItems[1].Text;
@@ -798,26 +801,37 @@ namespace systemOptimizer
             
 
             
-            // The delete runs on its own thread. totalspacesaved is updated before any file is
-            // actually removed.
-            System.Threading.Thread t = new System.Threading.Thread(deleteFileCallByThread);
+            // The delete runs on its own thread, on this call's arrays. totalspacesaved is updated
+            // before any file is actually removed.
+            string[] files = this.fileToBeDeleted, files1 = this.fileToBeDeleted1;
+            System.Threading.Thread t = new System.Threading.Thread(() => deleteFileCallByThread(files, files1));
             t.Start();
         }
 
         /// <summary>
-        /// Grants FullControl on the folder to the account named by Environment.UserDomainName.
-        /// Throws if the folder is missing or its ACL cannot be read or written.
+        /// Grants FullControl on the folder to the current user, deletes the file, then puts the
+        /// folder's access rules back as they were. Throws if the folder is missing or its ACL
+        /// cannot be read or written.
         /// </summary>
-        private void changepermission(string path)
+        private void changepermission(string path, string file)
         {
                 DirectoryInfo dInfo = new DirectoryInfo(path);
                 DirectorySecurity dSecurity = dInfo.GetAccessControl();
+                string rulesBefore = dSecurity.GetSecurityDescriptorSddlForm(AccessControlSections.Access);
                 string user = (WindowsIdentity.GetCurrent().Name);
-                string t1 = Environment.UserDomainName;
-                dSecurity.AddAccessRule(new FileSystemAccessRule(t1,
+                dSecurity.AddAccessRule(new FileSystemAccessRule(user,
                 FileSystemRights.FullControl,
                 AccessControlType.Allow));
                 dInfo.SetAccessControl(dSecurity);
+                try
+                {
+                    File.Delete(file);
+                }
+                finally
+                {
+                    dSecurity.SetSecurityDescriptorSddlForm(rulesBefore, AccessControlSections.Access);
+                    dInfo.SetAccessControl(dSecurity);
+                }
         }
 
     }

@@ -69,8 +69,8 @@ namespace systemOptimizer
         }
         /// <summary>
         /// Sizes the array for every file in each subfolder of the Windows folder but copies at
-        /// most the first ten of each, so the remaining slots stay null. A folder with fewer than
-        /// ten files stops at its last file through the caught exception.
+        /// most the first ten of each, one after another, so the remaining slots at the end stay
+        /// null.
         /// </summary>
         private void setListOfTraverseString()
         {
@@ -107,7 +107,7 @@ namespace systemOptimizer
             {
                 try
                 {
-                    for (int k = 0; k < 10; k++)
+                    for (int k = 0; k < 10 && k < travfolderList[j].Length; k++)
                     listOfTraverseString[i++] = travfolderList[j][k];
                 }
                 catch (Exception)
@@ -125,13 +125,13 @@ namespace systemOptimizer
         {
             string[] filelist = diskCleaner.tempFileList;
 
-            int[] fileSize = getFileSize(filelist);
+            long[] fileSize = getFileSize(filelist);
             string[,] stringFileList = new string[filelist.Length, 2];
             int i=0;
             int RANGE_GB = 1073741824;
             int RANGE_MB = 1048576;
             int RANGE_KB = 1024;
-            int size;
+            long size;
             float sizeGB;
             float sizeMB;
             float sizeKB;
@@ -166,15 +166,16 @@ namespace systemOptimizer
             return stringFileList;
         }
         /// <summary>
-        /// Null entries and paths without a drive colon get size 0 without touching the disk, so
-        /// the result stays index-aligned with filelist. Every call adds its total to
-        /// diskCleaner.totalSize, so repeated calls keep accumulating.
+        /// Null entries and paths without a drive colon get size 0 without touching the disk, and
+        /// so does a file that is gone since the scan, so the result stays index-aligned with
+        /// filelist. Every call adds its total to diskCleaner.totalSize, so repeated calls keep
+        /// accumulating.
         /// </summary>
-        private int[] getFileSize(string[] filelist)
+        private long[] getFileSize(string[] filelist)
         {
-            int[] s;
-            int tempSize = 0;
-            s= new int[filelist.Length];
+            long[] s;
+            long tempSize = 0;
+            s= new long[filelist.Length];
             int i = 0;
             
             foreach (string files in filelist)
@@ -185,8 +186,9 @@ namespace systemOptimizer
                     if (files.Contains(":") == true)
                     {
                         FileInfo filesize = new FileInfo(files);
-                        s[i++] = (int)filesize.Length;
-                        tempSize += (int)filesize.Length;
+                        long length = filesize.Exists ? filesize.Length : 0;
+                        s[i++] = length;
+                        tempSize += length;
                     }
                     else
                         s[i++] = 0;
@@ -205,13 +207,13 @@ namespace systemOptimizer
         {
             string[] filelist = diskCleaner.junkFileList;
 
-            int[] fileSize = getFileSize(filelist);
+            long[] fileSize = getFileSize(filelist);
             string[,] stringFileList = new string[filelist.Length, 2];
             int i = 0;
             int RANGE_GB = 1073741824;
             int RANGE_MB = 1048576;
             int RANGE_KB = 1024;
-            int size;
+            long size;
             float sizeGB;
             float sizeMB;
             float sizeKB;

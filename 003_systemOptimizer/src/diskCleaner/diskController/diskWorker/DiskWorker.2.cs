@@ -213,9 +213,11 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             }
         }
 
+        // The bar's value when the rewind began; -1 until the rewind's first report.
+        private int maxValue = -1;
+
         private void backgroundWorker1_reversing_bar_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            int maxValue = -1;
             if (maxValue < 0)
                 maxValue = progressBar1.Value;
 
@@ -240,6 +242,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
         private void backgroundWorker1_reversing_bar_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            maxValue = -1;
             showP0();
         }
 

@@ -727,7 +727,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                         operatingSystem = "95";
                         break;
                     case 10:
-                        if (version.Revision.ToString() == "2222A")
+                        // 98 SE is build 2222 ("4.10.2222 A"); the first edition is 1998.
+                        if (version.Build == 2222)
                             operatingSystem = "98SE";
                         else
                             operatingSystem = "98";

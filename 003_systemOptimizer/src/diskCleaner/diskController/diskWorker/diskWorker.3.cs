@@ -85,6 +85,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 // bare letter, with no colon and no backslash.
                 string[] temp2 = systemPath[0].Split(':');
                 diskToBeOptimizes = temp2[0];
+                // listOfFiles is filled only after diskToBeOptimizes is set.
+                listOfFiles = getListOfFiles();
             }
             else
             {
