@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using systemOptimizer.customPopup;
 using systemOptimizer.regularMaintenance.startupController.startupBackend;
 using systemOptimizer.regularMaintenance.startupController.startupWorker;
 using systemOptimizer.regularMaintenance.uninstallerController.uninstallerWorker;
@@ -71,6 +72,40 @@ public class MaintenanceTests
         Assert.False(table.Items.Cast<ListViewItem>().Single(i => i.Text == "Beta").Checked);
     }
 
+    /// <summary>
+    /// Add takes a program through the dialog's OK into Run and the table; Cancel answers No and
+    /// adds nothing.
+    /// </summary>
+    [Fact]
+    public void AddPutsTheAcceptedProgramInRunAndCancelAddsNothing()
+    {
+        string exe = Path.Combine(TestEnv.Fresh(), "tool.exe");
+        File.WriteAllText(exe, "");
+        Form gui = new StartupWorker(false, false).showGui();
+        gui.Show();
+        FormsHelper.Find<Button>(gui, "btnManage").PerformClick();
+        FormsHelper.CloseWhenShown<frmTopLayer>(dialog =>
+        {
+            FormsHelper.Find<TextBox>(dialog, "txtBoxName").Text = "Tool";
+            FormsHelper.Find<TextBox>(dialog, "txtBoxExePath").Text = exe;
+            FormsHelper.MouseDown(FormsHelper.Find<PictureBox>(dialog, "picBoxOkBtn"));
+        });
+        FormsHelper.Find<Button>(gui, "btnAdd").PerformClick();
+        Assert.Equal(exe, Registry.LocalMachine.OpenSubKey(RUN).GetValue("Tool"));
+
+        frmTopLayer cancelled = null;
+        FormsHelper.CloseWhenShown<frmTopLayer>(dialog =>
+        {
+            cancelled = dialog;
+            FormsHelper.MouseDown(FormsHelper.Find<PictureBox>(dialog, "picBoxCancelBtn"));
+        });
+        FormsHelper.Find<Button>(gui, "btnAdd").PerformClick();
+        Assert.Equal(DialogResult.No, cancelled.DialogResult);
+        ListView table = gui.Controls.Find("panelTable", true)[0].Controls.OfType<ListView>().Single();
+        Assert.Equal(new[] { "Tool" }, table.Items.Cast<ListViewItem>().Select(i => i.Text));
+        gui.Dispose();
+    }
+
     private static void Entry(RegistryKey root, string key, string name, string version, string publisher, string uninstall)
     {
         using (RegistryKey k = root.CreateSubKey(UNINSTALL + key))
@@ -103,6 +138,17 @@ public class MaintenanceTests
         Assert.Null(worker.getProgramPublisher(b));
         Assert.Equal("Maker A", worker.getProgramPublisher(1 - b));
         Assert.Equal("No program uninstalled yet.", worker.getLastUninstalledProgram());
+
+        // A row picked on the second tab shows that tab's program.
+        Form gui = worker.showGui();
+        gui.Show();
+        FormsHelper.Click(FormsHelper.Find<PictureBox>(gui, "picboxPg1SelectSoftwares"));
+        TabControl tabs = gui.Controls.Find("panelPg2Background", true)[0].Controls.OfType<TabControl>().Single();
+        tabs.SelectedIndex = 1;
+        tabs.TabPages[1].Controls.OfType<ListView>().Single().Items[0].Selected = true;
+        Assert.Equal("Maker C", gui.Controls.Find("lblPg2DynamicPublisherAtInfoPanel", true)[0].Text);
+        Assert.Equal("3.0", gui.Controls.Find("lblPg2DynamicVersionAtInfoPanel", true)[0].Text);
+        gui.Dispose();
     }
 
     /// <summary>

@@ -203,7 +203,8 @@ public class RegistryCleanerTests
 
     /// <summary>
     /// With fewer issues than the window's minimum the bar runs on, then the result page shows
-    /// the real count, and the summary that a registered window shows next time holds it.
+    /// the real count, and the summary that a registered window shows next time holds it. Clean
+    /// removes the issues left checked and keeps the one the user unchecked.
     /// </summary>
     [Fact]
     public void AFewIssuesStillReachTheResultPageAndTheSummary()
@@ -211,6 +212,7 @@ public class RegistryCleanerTests
         TestEnv.Fresh();
         Set(Registry.LocalMachine, CV + "Run", "Gone1", "/no/such/a.exe");
         Set(Registry.LocalMachine, CV + "Run", "Gone2", "/no/such/b.exe");
+        Set(Registry.LocalMachine, CV + "Run", "Gone3", "/no/such/c.exe");
         RegCleanerWorker worker = new RegCleanerWorker(true, true);
         System.Windows.Forms.Form gui = worker.showGui();
         gui.Show();
@@ -218,12 +220,21 @@ public class RegistryCleanerTests
 
         System.Windows.Forms.Control result = gui.Controls.Find("panelScanResult", true)[0];
         Assert.True(TestEnv.WaitFor(() => result.Visible, 15000));
-        Assert.Equal("2 Total Issues", gui.Controls.Find("lblTotIssueFound", true)[0].Text);
-        Assert.Equal(2, worker.guiGetResult().GetLength(0));
+        Assert.Equal("3 Total Issues", gui.Controls.Find("lblTotIssueFound", true)[0].Text);
+        Assert.Equal(3, worker.guiGetResult().GetLength(0));
+        System.Windows.Forms.ListView list = result.Controls.OfType<System.Windows.Forms.ListView>().Single();
+        list.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == "Gone2").Checked = false;
+        FormsHelper.MouseDown(gui.Controls.Find("picBoxCleanBtn", true)[0]);
+        Assert.True(TestEnv.WaitFor(() => gui.Controls.Find("panelScanFinish", true)[0].Visible, 15000));
+        // The clean follows the finish page; the key is left open so that it cannot end the
+        // clean's own handle.
+        TestEnv.WaitFor(() => Registry.LocalMachine.OpenSubKey(CV + "Run").GetValueNames().Length < 3, 5000);
+        Assert.Equal(new[] { "Gone2" }, Registry.LocalMachine.OpenSubKey(CV + "Run").GetValueNames());
+        Assert.Equal("2", gui.Controls.Find("lblIssueCleared", true)[0].Text);
         gui.Dispose();
 
         System.Windows.Forms.Form next = new RegCleanerWorker(true, true).showGui();
-        Assert.Equal("2 issues found", next.Controls.Find("lblLastScanResult", true)[0].Text);
+        Assert.Equal("3 issues found", next.Controls.Find("lblLastScanResult", true)[0].Text);
         Assert.Equal(DateTime.Now.Date, DateTime.Parse(next.Controls.Find("lblLastScanDate", true)[0].Text).Date);
         File.Delete(System.Windows.Forms.Application.StartupPath + "\\db");
     }

@@ -82,6 +82,15 @@ static class FormsHelper
         typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
     }
 
+    /// <summary>
+    /// Raises a control's MouseDown as a user's press does, for the picture boxes that act as
+    /// buttons.
+    /// </summary>
+    public static void MouseDown(Control control)
+    {
+        typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+    }
+
     public static object Field(object owner, string name)
     {
         return owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);

@@ -168,7 +168,7 @@ namespace systemOptimizer.customPopup
 
         private void picBoxCancelBtn_MouseDown(object sender, MouseEventArgs e)
         {
-            DialogResult = DialogResult.Yes;
+            DialogResult = DialogResult.No;
             this.Hide();
         }
 

@@ -61,6 +61,7 @@ namespace systemOptimizer
                 RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\RunOnce", true);
                 // Example: C:\Tools\App.exe gives C:\Tools\LogonScript.exe.
                 key.SetValue("SystemOptimizer", applicationPath + "LogonScript.exe");
+                key.Close();
            }
         }
         private static bool isAllowed()

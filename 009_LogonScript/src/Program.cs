@@ -12,12 +12,13 @@ namespace LogonScript
 
         static string systemOptimizerGrandPaLocation;
 
-        private static void setAutoRestartShell()
+        private static void setAutoRestartShell(int value)
         {
             RegistryKey microsoftWindowsNtCurrentVersion = Registry.LocalMachine;
             string subKeyLocation = "SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon";
             RegistryKey currentMFU = microsoftWindowsNtCurrentVersion.OpenSubKey(subKeyLocation, true);
-            currentMFU.SetValue("AutoRestartShell", 0);
+            currentMFU.SetValue("AutoRestartShell", value);
+            currentMFU.Close();
         }
 
         static void Main()
@@ -48,7 +49,7 @@ namespace LogonScript
 
             // Disabled before the kill so Winlogon does not relaunch explorer on its own; the
             // shell comes back only through the explicit start after the disk check.
-            setAutoRestartShell();
+            setAutoRestartShell(0);
             if (explorerReference != null)
             {
                 explorerReference.Kill();
@@ -67,6 +68,8 @@ namespace LogonScript
             // Blocks so explorer restarts only after chkdsk ends.
             p1.WaitForExit();
             Process.Start("explorer");
+            // Winlogon restarts the shell on its own again, as Windows does by default.
+            setAutoRestartShell(1);
             OpenSystemOptimizerGuiSummaryPage("2");
         }
 

@@ -10,7 +10,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
     public partial class UninstallerGui : Form
     {
         /// <summary>
-        /// This is the row position within whichever tab was active when it was set.
+        /// The row position counted over tab 0 and then tab 1, as the worker's lookups take it.
         /// </summary>
         private int selectedIndex;
         private string selectedProgramName;
@@ -158,9 +158,9 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             if (customTabControl.SelectedIndex >= 0 && customTabControl.SelectedIndex < 2 && lvs[customTabControl.SelectedIndex].Items.Count > 0 && lvs[customTabControl.SelectedIndex].SelectedIndices.Count>0)
             {
                 lblPg2DynamicProgramNameAtInfoPanel.Text = lvs[customTabControl.SelectedIndex].SelectedItems[0].SubItems[0].Text;
-                // This is the row's position inside the active tab's list only. The worker lookups
-                // below receive just this position, not the tab index.
-                selectedIndex = Convert.ToInt32(lvs[customTabControl.SelectedIndex].SelectedIndices[0].ToString());
+                // The row's position inside the active tab's list, after tab 0's rows when tab 1 is
+                // active.
+                selectedIndex = Convert.ToInt32(lvs[customTabControl.SelectedIndex].SelectedIndices[0].ToString()) + (customTabControl.SelectedIndex == 1 ? lvs[0].Items.Count : 0);
                 // The first column's text is the name that pictureBox2_Click passes to
                 // uninstallTheProcess.
                 selectedProgramName = lvs[customTabControl.SelectedIndex].SelectedItems[0].Text;
@@ -170,7 +170,12 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
                 // had.
                 if (iconFile != null && System.IO.File.Exists(iconFile))
                 {
-                    picboxPg2Icon.BackgroundImage = System.Drawing.Icon.ExtractAssociatedIcon(iconFile).ToBitmap();
+                    // The icon and the bitmap it replaces are released once the new bitmap is set.
+                    Image shown = picboxPg2Icon.BackgroundImage;
+                    using (Icon icon = System.Drawing.Icon.ExtractAssociatedIcon(iconFile))
+                        picboxPg2Icon.BackgroundImage = icon.ToBitmap();
+                    if (shown != null)
+                        shown.Dispose();
                 }
                 string version = parent.getVersionName(selectedIndex);
                 if (version != null)
@@ -225,7 +230,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             lblPg2DynamicProgramNameAtInfoPanel.Text = lvs[customTabControl.SelectedIndex].Items[0].Text;
             // Only the info panel and the fields move to row 0. The ListView's own selection is
             // left as it was.
-            selectedIndex = 0;
+            selectedIndex = customTabControl.SelectedIndex == 1 ? lvs[0].Items.Count : 0;
             selectedProgramName = lvs[customTabControl.SelectedIndex].Items[0].Text;
             String iconFile = parent.getIcon(selectedIndex);
             if (iconFile != null && System.IO.File.Exists(iconFile))
@@ -277,6 +282,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             // If the order were reversed, the old control would stay in the panel next to the new
             // one.
             this.panelPg2Background.Controls.Remove(customTabControl); //remove tab control
+            customTabControl.Dispose(); // with its pages and their lists
             showTab(generateTabs(parent.getTabname(), lvs, new Point(20, 100), new Size(509, 245))); //add another new tab control
         }
 

@@ -80,6 +80,7 @@ namespace systemOptimizer.registryApi
 					showErrorMessage(e, "Reading registry ");
 					retData = packRetData((int)enumNull.NULL);
 				}
+				sk1.Close();
 			}
 			return retData;
 		}
@@ -100,6 +101,8 @@ namespace systemOptimizer.registryApi
 			} catch(Exception e) {
 				showErrorMessage(e, "Reading registry " + KeyName.ToUpper());
 				return packRetData((int)enumNull.NULL);
+			} finally {
+				sk1.Close();
 			}
 		}
 		

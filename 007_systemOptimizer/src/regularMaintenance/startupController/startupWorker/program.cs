@@ -74,7 +74,7 @@ namespace systemOptimizer.regularMaintenance.startupController.startupWorker
 				newProgList[j+1,2] = progList[j,2];
 			}
 			progList = newProgList;
-			sGui.tableColHeaders(new string[] {"Name", "tmp", "Location"});
+			sGui.tableColHeaders(new string[] {"Name", "Status", "Location"});
 			sGui.tableData(newProgList);
 			sGui.complete();
 		}

@@ -220,7 +220,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
 
                     this.bkWrkrStoreIssueToResolve.RunWorkerAsync();
                     
-                    issueToResolveCount = issueList.GetLength(0) - lv.CheckedIndices.Count;
+                    issueToResolveCount = chkCount;
                     if (issueToResolveCount > 0)
                         showPanelClean();
                 }
@@ -277,8 +277,8 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                         progBar2.Step = (new Random()).Next(5, 13);
                         progBar2.PerformStep();
                     }
-                    if(issueToResolveCount > 0 && issueList != null)
-                            lblIssueKey.Text = issueList[issueToResolveCount - 1, 1] + issueList[issueToResolveCount-1, 0];
+                    if(issueToResolveCount > 0 && issueToResolve != null)
+                            lblIssueKey.Text = issueToResolve[issueToResolveCount - 1, 1] + issueToResolve[issueToResolveCount-1, 0];
 
                     if (issueToResolveCount == 0)
                     {
@@ -593,7 +593,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                     panelScanFinish.Show();
 
                     if (((totalIssue - issueResolved) != -1) && (totalIssue != 0))
-                        worker.guiClean(issueToResolve, issueList);
+                        worker.guiClean(issueNotToResolve, issueList);
                 }
             }
             catch (Exception)
@@ -725,6 +725,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                 lst.FullRowSelect = true;
                 lst.GridLines = true;
                 lst.Sorting = SortOrder.None;
+                lst.CheckBoxes = chkBoxVal;
                 #endregion
 
                 #region creating the row items array

@@ -229,7 +229,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
                 }
                 else if (rcGui.bCleanBusy)
                 {
-                    popup.init(new Point(0, 0), rcGui.Size, "Error!", "Cleaning is not yet done. Are you sure you want to quit?.", "yesNo");
+                    popup.init(rcGui.PointToScreen(new Point(0, 0)), rcGui.Size, "Error!", "Cleaning is not yet done. Are you sure you want to quit?.", "yesNo");
                     if (popup.showPopup() == DialogResult.Yes)
                     {
                         iGuiStopClean();
