@@ -281,7 +281,7 @@ namespace systemOptimizer
                 ed.Close();
             }
         }
-        public void cleanDisk(Label junk,Label temp,Label lastscan,ListView.CheckedListViewItemCollection fileToBeDeleted,ListView.CheckedListViewItemCollection fileToBeDeleted1)
+        public void cleanDisk(Label junk,Label temp,Label lastscan,ListView.CheckedListViewItemCollection systemFilesToBeDeleted,ListView.CheckedListViewItemCollection browserFilesToBeDeleted)
         {
             // Order matters: the removed counters add the current found counts before these are
             // zeroed, and the home display file is then written as 0. Deletion runs last.
@@ -291,7 +291,7 @@ namespace systemOptimizer
             junkFileFound = 0;
             temporaryFileFound = 0;
             setTotalJunkFoundForHomeDisplayToFile();
-            workingBackEndObj.deleteFile(fileToBeDeleted,fileToBeDeleted1);
+            workingBackEndObj.deleteFile(systemFilesToBeDeleted,browserFilesToBeDeleted);
         }
         //This Method Scans for junk File :)
         public void scanDisk(Label p,Label junk,Label junkfoundtilldate,Label temporaryfoundtilldate,Label lastscandate)

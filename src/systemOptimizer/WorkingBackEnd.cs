@@ -51,67 +51,67 @@ namespace systemOptimizer
         /// </summary>
         public string[] getAllWinDeletableFiles()
         {
-            string[] something = null;
-            string[] something1 = null;
-            string[] something2 = null;
-            string[] something3 = null;
-            string[] something4 = null;
-            string[] something5 = null;
-            string[] something6 = null;
-            string[] something7 = null;
+            string[] appTempFiles = null;
+            string[] errorReportFiles = null;
+            string[] preFetchFiles = null;
+            string[] recycleBinItems = null;
+            string[] systemLogFiles = null;
+            string[] thumbcacheFiles = null;
+            string[] windowTempFiles = null;
+            string[] memoryDumpFiles = null;
             int count = 0;
            
             // getOSInfo returns "7" for any NT 6.x with a nonzero minor version, and "" for major
             // versions it does not list.
             if (clearWindowFiles.whichFolder[0] && getOSInfo()=="7")
             {
-                something = clearWindowFiles.getAppTempFiles();
-                if (something != null)
+                appTempFiles = clearWindowFiles.getAppTempFiles();
+                if (appTempFiles != null)
                 {
-                    count += something.Length;
+                    count += appTempFiles.Length;
                 }
             }
             
-             something1 = clearWindowFiles.getErrorReportFiles();
-                if (something1 != null)
+             errorReportFiles = clearWindowFiles.getErrorReportFiles();
+                if (errorReportFiles != null)
                 {
-                    count += something1.Length;
+                    count += errorReportFiles.Length;
                 }
             
-             something2 = clearWindowFiles.getPreFetchFiles();
-                if (something2 != null)
+             preFetchFiles = clearWindowFiles.getPreFetchFiles();
+                if (preFetchFiles != null)
                 {
-                    count += something2.Length;
+                    count += preFetchFiles.Length;
                 }
             
-             something3 =  clearWindowFiles.GetRecycleBinItems();
-                if ( something3!= null)
+             recycleBinItems =  clearWindowFiles.GetRecycleBinItems();
+                if ( recycleBinItems!= null)
                 {
-                    count += something3.Length;
+                    count += recycleBinItems.Length;
                 }
             
-             something4 = clearWindowFiles.getSystemLogFiles();
-                if (something4 != null)
+             systemLogFiles = clearWindowFiles.getSystemLogFiles();
+                if (systemLogFiles != null)
                 {
-                    count += something4.Length;
+                    count += systemLogFiles.Length;
                 }
             
-             something5 = clearWindowFiles.getThumbcache();
-                if (something5 != null)
+             thumbcacheFiles = clearWindowFiles.getThumbcache();
+                if (thumbcacheFiles != null)
                 {
-                    count += something5.Length;
+                    count += thumbcacheFiles.Length;
                 }
         
-             something6 = clearWindowFiles.getWindowTempFiles();
-                if (something6 != null)
+             windowTempFiles = clearWindowFiles.getWindowTempFiles();
+                if (windowTempFiles != null)
                 {
-                    count += something6.Length;
+                    count += windowTempFiles.Length;
                 }
             
-             something7 = clearWindowFiles.getMemoryDumpFiles();
-                if (something7 != null)
+             memoryDumpFiles = clearWindowFiles.getMemoryDumpFiles();
+                if (memoryDumpFiles != null)
                 {
-                    count += something7.Length;
+                    count += memoryDumpFiles.Length;
                 }
 
             // count adds up only the non-null arrays, and the AddRange calls below skip exactly
@@ -124,7 +124,7 @@ namespace systemOptimizer
             // a category that returned null.
             try
             {
-                allFiles.AddRange(something);
+                allFiles.AddRange(appTempFiles);
             }
             catch (Exception e)
             {
@@ -132,7 +132,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something1);
+                allFiles.AddRange(errorReportFiles);
             }
             catch (Exception e)
             {
@@ -140,7 +140,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something2);
+                allFiles.AddRange(preFetchFiles);
             }
             catch (Exception e)
             {
@@ -148,7 +148,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something3);
+                allFiles.AddRange(recycleBinItems);
             }
             catch (Exception e)
             {
@@ -156,7 +156,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something4);
+                allFiles.AddRange(systemLogFiles);
             }
             catch (Exception e)
             {
@@ -164,7 +164,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something5);
+                allFiles.AddRange(thumbcacheFiles);
             }
             catch (Exception e)
             {
@@ -172,7 +172,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something6);
+                allFiles.AddRange(windowTempFiles);
             }
             catch (Exception e)
             {
@@ -180,7 +180,7 @@ namespace systemOptimizer
             
             try
             {
-                allFiles.AddRange(something7);
+                allFiles.AddRange(memoryDumpFiles);
             }
             catch (Exception e)
             {
@@ -280,88 +280,88 @@ namespace systemOptimizer
         /// whichFolder index: 0 app temp, 1 error reports, 2 prefetch, 3 recycle bin, 4 system
         /// logs, 5 thumbnail cache, 6 Windows temp, 7 memory dumps. The bool argument is not read.
         /// </summary>
-        public string[] getAllWinDeletableFiles(bool dumy)
+        public string[] getAllWinDeletableFiles(bool byFolderFlags)
         {
-            string[] something = null;
-            string[] something1 = null;
-            string[] something2 = null;
-            string[] something3 = null;
-            string[] something4 = null;
-            string[] something5 = null;
-            string[] something6 = null;
-            string[] something7 = null;
+            string[] appTempFiles = null;
+            string[] errorReportFiles = null;
+            string[] preFetchFiles = null;
+            string[] recycleBinItems = null;
+            string[] systemLogFiles = null;
+            string[] thumbcacheFiles = null;
+            string[] windowTempFiles = null;
+            string[] memoryDumpFiles = null;
             int count = 0;
 
             if (clearWindowFiles.whichFolder[0] && getOSInfo() == "7")
             {
-                something = clearWindowFiles.getAppTempFiles();
-                if (something != null)
+                appTempFiles = clearWindowFiles.getAppTempFiles();
+                if (appTempFiles != null)
                 {
-                    count += something.Length;
+                    count += appTempFiles.Length;
                 }
             }
 
             if (clearWindowFiles.whichFolder[1])
             {
-                something1 = clearWindowFiles.getErrorReportFiles();
-                if (something1 != null)
+                errorReportFiles = clearWindowFiles.getErrorReportFiles();
+                if (errorReportFiles != null)
                 {
-                    count += something1.Length;
+                    count += errorReportFiles.Length;
                 }
             }
 
             if (clearWindowFiles.whichFolder[2])
             {
-                something2 = clearWindowFiles.getPreFetchFiles();
-                if (something2 != null)
+                preFetchFiles = clearWindowFiles.getPreFetchFiles();
+                if (preFetchFiles != null)
                 {
-                    count += something2.Length;
+                    count += preFetchFiles.Length;
                 }
             }
 
 
             if (clearWindowFiles.whichFolder[3])
             {
-                something3 = clearWindowFiles.GetRecycleBinItems();
-                if (something3 != null)
+                recycleBinItems = clearWindowFiles.GetRecycleBinItems();
+                if (recycleBinItems != null)
                 {
-                    count += something3.Length;
+                    count += recycleBinItems.Length;
                 }
             }
 
             if (clearWindowFiles.whichFolder[4])
             {
-                something4 = clearWindowFiles.getSystemLogFiles();
-                if (something4 != null)
+                systemLogFiles = clearWindowFiles.getSystemLogFiles();
+                if (systemLogFiles != null)
                 {
-                    count += something4.Length;
+                    count += systemLogFiles.Length;
                 }
             }
 
             if (clearWindowFiles.whichFolder[5])
             {
-                something5 = clearWindowFiles.getThumbcache();
-                if (something5 != null)
+                thumbcacheFiles = clearWindowFiles.getThumbcache();
+                if (thumbcacheFiles != null)
                 {
-                    count += something5.Length;
+                    count += thumbcacheFiles.Length;
                 }
             }
 
             if (clearWindowFiles.whichFolder[6])
             {
-                something6 = clearWindowFiles.getWindowTempFiles();
-                if (something6 != null)
+                windowTempFiles = clearWindowFiles.getWindowTempFiles();
+                if (windowTempFiles != null)
                 {
-                    count += something6.Length;
+                    count += windowTempFiles.Length;
                 }
             }
 
             if (clearWindowFiles.whichFolder[7])
             {
-                something7 = clearWindowFiles.getMemoryDumpFiles();
-                if (something7 != null)
+                memoryDumpFiles = clearWindowFiles.getMemoryDumpFiles();
+                if (memoryDumpFiles != null)
                 {
-                    count += something7.Length;
+                    count += memoryDumpFiles.Length;
                 }
             }
 
@@ -371,7 +371,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something);
+                allFiles.AddRange(appTempFiles);
             }
             catch (Exception e)
             {
@@ -379,7 +379,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something1);
+                allFiles.AddRange(errorReportFiles);
             }
             catch (Exception e)
             {
@@ -387,7 +387,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something2);
+                allFiles.AddRange(preFetchFiles);
             }
             catch (Exception e)
             {
@@ -395,7 +395,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something3);
+                allFiles.AddRange(recycleBinItems);
             }
             catch (Exception e)
             {
@@ -403,7 +403,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something4);
+                allFiles.AddRange(systemLogFiles);
             }
             catch (Exception e)
             {
@@ -411,7 +411,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something5);
+                allFiles.AddRange(thumbcacheFiles);
             }
             catch (Exception e)
             {
@@ -419,7 +419,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something6);
+                allFiles.AddRange(windowTempFiles);
             }
             catch (Exception e)
             {
@@ -427,7 +427,7 @@ namespace systemOptimizer
 
             try
             {
-                allFiles.AddRange(something7);
+                allFiles.AddRange(memoryDumpFiles);
             }
             catch (Exception e)
             {
@@ -448,7 +448,7 @@ namespace systemOptimizer
         /// Per browser, flag index 0 gates cookies, 1 history, 2 cache and 3 saved-login files. The
         /// bool argument is not read.
         /// </summary>
-        public string[] getAllBroswDeletableFiles(bool dumy)
+        public string[] getAllBroswDeletableFiles(bool byFolderFlags)
         {
             string[] instBroswerList = clearBrowserFiles.getInstBrowserList();
             ArrayList fileList = new ArrayList();
@@ -605,14 +605,14 @@ namespace systemOptimizer
         /// Runs on the thread started by deleteFile, on the two path arrays that deleteFile filled
         /// for it. A later deleteFile call fills new arrays, so this run's arrays stay as they were.
         /// </summary>
-        private void deleteFileCallByThread(string[] fileToBeDeleted, string[] fileToBeDeleted1)
+        private void deleteFileCallByThread(string[] systemFilesToBeDeleted, string[] browserFilesToBeDeleted)
         {
             int x;
             bool deleteEmptyRecycleBinFlag=false;
             try
             {
                 // A null array throws here and is treated as zero items.
-                x = fileToBeDeleted.Length;
+                x = systemFilesToBeDeleted.Length;
             }
             catch (Exception x1)
             {
@@ -627,9 +627,9 @@ namespace systemOptimizer
                     // Entries without a drive colon are recycle-bin display names, and paths with
                     // "\Prefetch\" (case-sensitive) are deleted only once their folder is opened
                     // up. Throwing sends both kinds to the catch handling below.
-                    if (!fileToBeDeleted[i].Contains(":")||fileToBeDeleted[i].Contains("\\Prefetch\\"))
+                    if (!systemFilesToBeDeleted[i].Contains(":")||systemFilesToBeDeleted[i].Contains("\\Prefetch\\"))
                         throw new Exception();
-                    File.Delete(fileToBeDeleted[i]);
+                    File.Delete(systemFilesToBeDeleted[i]);
                         
                 }
                 catch (Exception e)
@@ -637,7 +637,7 @@ namespace systemOptimizer
                    
                     // The recycle bin is emptied at most once per run, however many bin entries
                     // are checked.
-                    if (!fileToBeDeleted[i].Contains(":") && !deleteEmptyRecycleBinFlag)
+                    if (!systemFilesToBeDeleted[i].Contains(":") && !deleteEmptyRecycleBinFlag)
                     {
                         // Flags 0 means none of the RecycleFlags suppressions apply, so the
                         // shell's confirmation, progress UI and sound stay on.
@@ -646,29 +646,29 @@ namespace systemOptimizer
                     }
                     else
                     {
-                        if (fileToBeDeleted[i].Contains("Prefetch"))
+                        if (systemFilesToBeDeleted[i].Contains("Prefetch"))
                         {
                             // "Prefetch" is 8 characters long, so "C:\Windows\Prefetch\A.pf" gives
                             // the folder "C:\Windows\Prefetch".
-                            int j = fileToBeDeleted[i].LastIndexOf("Prefetch");
+                            int j = systemFilesToBeDeleted[i].LastIndexOf("Prefetch");
                             try
                             {
                                 // A failed ACL change is ignored, as for the folders below.
-                                changepermission(fileToBeDeleted[i].Substring(0, j + 8), fileToBeDeleted[i]);
+                                changepermission(systemFilesToBeDeleted[i].Substring(0, j + 8), systemFilesToBeDeleted[i]);
                             }
                             catch (Exception e2)
                             { }
                         }
 
-                        if (fileToBeDeleted[i].Contains("Explorer"))
+                        if (systemFilesToBeDeleted[i].Contains("Explorer"))
                         {
-                            int j = fileToBeDeleted[i].LastIndexOf("Explorer");
+                            int j = systemFilesToBeDeleted[i].LastIndexOf("Explorer");
                             
                             try
                             {
                                 // "Explorer" is also 8 characters long. A failed ACL change is
                                 // ignored.
-                                changepermission(fileToBeDeleted[i].Substring(0, j + 8), fileToBeDeleted[i]);
+                                changepermission(systemFilesToBeDeleted[i].Substring(0, j + 8), systemFilesToBeDeleted[i]);
                             }
                             catch (Exception e2)
                             { }
@@ -676,15 +676,15 @@ namespace systemOptimizer
                         }
 
 
-                        if (fileToBeDeleted[i].Contains("Temp")|| fileToBeDeleted[i].Contains("temp"))
+                        if (systemFilesToBeDeleted[i].Contains("Temp")|| systemFilesToBeDeleted[i].Contains("temp"))
                         {
                             // The search ignores case, while the Contains test above it matches
                             // only "Temp" or "temp". For example, "C:\Windows\Temp\x.tmp" gives
                             // "C:\Windows\Temp" (j + 4).
-                            int j = fileToBeDeleted[i].LastIndexOf("Temp", StringComparison.OrdinalIgnoreCase);
+                            int j = systemFilesToBeDeleted[i].LastIndexOf("Temp", StringComparison.OrdinalIgnoreCase);
                             try
                             {
-                                changepermission(fileToBeDeleted[i].Substring(0, j + 4), fileToBeDeleted[i]);
+                                changepermission(systemFilesToBeDeleted[i].Substring(0, j + 4), systemFilesToBeDeleted[i]);
                             }
                             catch (Exception e2)
                             { }
@@ -697,7 +697,7 @@ namespace systemOptimizer
 
             try
             {
-                x = fileToBeDeleted1.Length;
+                x = browserFilesToBeDeleted.Length;
             }
             catch (Exception x1)
             {
@@ -709,7 +709,7 @@ namespace systemOptimizer
             {
                 try
                 {
-                    File.Delete(fileToBeDeleted1[i]);
+                    File.Delete(browserFilesToBeDeleted[i]);
 
                 }
                 catch (Exception e)
@@ -721,8 +721,8 @@ namespace systemOptimizer
 
 
         }
-        string[] fileToBeDeleted = null;
-        string[] fileToBeDeleted1 = null;
+        string[] systemFilesToBeDeleted = null;
+        string[] browserFilesToBeDeleted = null;
         
         /// <summary>
         /// Running total in bytes across all calls, never reset here.
@@ -733,21 +733,21 @@ namespace systemOptimizer
         /// totalspacesaved, then starts the delete thread. The thread is not a background thread,
         /// so it keeps the process alive until it finishes.
         /// </summary>
-        public void deleteFile(ListView.CheckedListViewItemCollection fileToBeDeleted, 
-            ListView.CheckedListViewItemCollection fileToBeDeleted1)
+        public void deleteFile(ListView.CheckedListViewItemCollection systemFilesToBeDeleted, 
+            ListView.CheckedListViewItemCollection browserFilesToBeDeleted)
         {
-            if (fileToBeDeleted != null)
+            if (systemFilesToBeDeleted != null)
             {
-                this.fileToBeDeleted = new string[fileToBeDeleted.Count];
+                this.systemFilesToBeDeleted = new string[systemFilesToBeDeleted.Count];
 
             }
-            if (fileToBeDeleted1 != null)
+            if (browserFilesToBeDeleted != null)
             {
-                this.fileToBeDeleted1 = new string[fileToBeDeleted1.Count];
+                this.browserFilesToBeDeleted = new string[browserFilesToBeDeleted.Count];
             }
 
             int i = 0;
-            foreach (ListViewItem j in fileToBeDeleted)
+            foreach (ListViewItem j in systemFilesToBeDeleted)
             {
                 // ListViewSubItem.ToString() gives "ListViewSubItem: {text}", so Split('{')[1]
                 // then Split(' ')[0] extracts the number. For example, "12.5 KB" becomes 12.5 *
@@ -771,11 +771,11 @@ namespace systemOptimizer
                 }
                 
                  
-                this.fileToBeDeleted[i++] = j.SubItems[1].Text;
+                this.systemFilesToBeDeleted[i++] = j.SubItems[1].Text;
 
             }
             i = 0;
-            foreach (ListViewItem j in fileToBeDeleted1)
+            foreach (ListViewItem j in browserFilesToBeDeleted)
             {
                 if (j.SubItems[0].ToString().Contains("KB"))
                 {
@@ -794,7 +794,7 @@ namespace systemOptimizer
                     totalspacesaved += (long)(Convert.ToDouble((j.SubItems[0].ToString().Split('{')[1]).Split(' ')[0]));
                 }
 
-                this.fileToBeDeleted1[i++] = j.SubItems[1].Text;
+                this.browserFilesToBeDeleted[i++] = j.SubItems[1].Text;
 
             }
 
@@ -803,7 +803,7 @@ namespace systemOptimizer
             
             // The delete runs on its own thread, on this call's arrays. totalspacesaved is updated
             // before any file is actually removed.
-            string[] files = this.fileToBeDeleted, files1 = this.fileToBeDeleted1;
+            string[] files = this.systemFilesToBeDeleted, files1 = this.browserFilesToBeDeleted;
             System.Threading.Thread t = new System.Threading.Thread(() => deleteFileCallByThread(files, files1));
             t.Start();
         }

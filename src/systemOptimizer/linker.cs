@@ -267,11 +267,11 @@ namespace systemOptimizer
             junkFileFound = diskCleaner.junkFileFound;
             temporaryFileFound = diskCleaner.temporaryFileFound;
         }
-        public void startCleaning(ListView.CheckedListViewItemCollection fileToBeDeleted, ListView.CheckedListViewItemCollection fileToBeDeleted1)
+        public void startCleaning(ListView.CheckedListViewItemCollection systemFilesToBeDeleted, ListView.CheckedListViewItemCollection browserFilesToBeDeleted)
         {
             // cleanDisk also ignores its Label parameters; only the two checked collections
             // matter.
-            diskCleaner.cleanDisk(new Label(), new Label(), new Label(), fileToBeDeleted, fileToBeDeleted1);
+            diskCleaner.cleanDisk(new Label(), new Label(), new Label(), systemFilesToBeDeleted, browserFilesToBeDeleted);
 
             // Removed counters are not copied here; callers read them through the getters.
             lastScanDateTime = diskCleaner.lastScanDateTime;

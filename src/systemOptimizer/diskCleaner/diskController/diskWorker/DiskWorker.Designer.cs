@@ -98,8 +98,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             this.pictureBox8 = new System.Windows.Forms.PictureBox();
             this.p3 = new System.Windows.Forms.Panel();
             this.label4 = new System.Windows.Forms.Label();
-            this.panelfucker = new System.Windows.Forms.Panel();
-            this.panelfuckerright = new System.Windows.Forms.Panel();
+            this.panelSystemFiles = new System.Windows.Forms.Panel();
+            this.panelBrowserFiles = new System.Windows.Forms.Panel();
             this.pictureBox16 = new System.Windows.Forms.PictureBox();
             this.pictureBox15 = new System.Windows.Forms.PictureBox();
             this.p4 = new System.Windows.Forms.Panel();
@@ -187,8 +187,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             this.p2.SuspendLayout();
             this.panel5.SuspendLayout();
             this.p3.SuspendLayout();
-            this.panelfucker.SuspendLayout();
-            this.panelfuckerright.SuspendLayout();
+            this.panelSystemFiles.SuspendLayout();
+            this.panelBrowserFiles.SuspendLayout();
             this.p4.SuspendLayout();
             this.p5.SuspendLayout();
             this.p1_optimizer.SuspendLayout();
@@ -956,8 +956,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             // p3
             // 
             this.p3.Controls.Add(this.label4);
-            this.p3.Controls.Add(this.panelfucker);
-            this.p3.Controls.Add(this.panelfuckerright);
+            this.p3.Controls.Add(this.panelSystemFiles);
+            this.p3.Controls.Add(this.panelBrowserFiles);
             this.p3.Controls.Add(this.pictureBox16);
             this.p3.Controls.Add(this.pictureBox15);
             this.p3.Location = new System.Drawing.Point(0, 0);
@@ -971,18 +971,18 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(500, 25);
             // 
-            // panelfucker
+            // panelSystemFiles
             // 
-            this.panelfucker.Location = new System.Drawing.Point(15, 80);
-            this.panelfucker.Name = "panelfucker";
-            this.panelfucker.Size = new System.Drawing.Size(248, 222);
-            this.panelfucker.VisibleChanged += new System.EventHandler(this.panelfucker_VisibleChanged);
+            this.panelSystemFiles.Location = new System.Drawing.Point(15, 80);
+            this.panelSystemFiles.Name = "panelSystemFiles";
+            this.panelSystemFiles.Size = new System.Drawing.Size(248, 222);
+            this.panelSystemFiles.VisibleChanged += new System.EventHandler(this.panelSystemFiles_VisibleChanged);
             // 
-            // panelfuckerright
+            // panelBrowserFiles
             // 
-            this.panelfuckerright.Location = new System.Drawing.Point(270, 80);
-            this.panelfuckerright.Name = "panelfuckerright";
-            this.panelfuckerright.Size = new System.Drawing.Size(248, 222);
+            this.panelBrowserFiles.Location = new System.Drawing.Point(270, 80);
+            this.panelBrowserFiles.Name = "panelBrowserFiles";
+            this.panelBrowserFiles.Size = new System.Drawing.Size(248, 222);
             // 
             // pictureBox16
             // 
@@ -1610,8 +1610,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             this.p2.ResumeLayout(false);
             this.panel5.ResumeLayout(false);
             this.p3.ResumeLayout(false);
-            this.panelfucker.ResumeLayout(false);
-            this.panelfuckerright.ResumeLayout(false);
+            this.panelSystemFiles.ResumeLayout(false);
+            this.panelBrowserFiles.ResumeLayout(false);
             this.p4.ResumeLayout(false);
             this.p5.ResumeLayout(false);
             this.p1_optimizer.ResumeLayout(false);

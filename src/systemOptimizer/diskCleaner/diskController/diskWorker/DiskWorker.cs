@@ -43,10 +43,10 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         /// </summary>
         private Boolean cancelImmediately;
         private JunkLog junkLog;
-        private ListView.CheckedListViewItemCollection fileToBeDeleted;
-        private ListView.CheckedListViewItemCollection fileToBeDeleted1;
-        private ListView[] lvs;
-        private ListView[] lvs1;
+        private ListView.CheckedListViewItemCollection systemFilesToBeDeleted;
+        private ListView.CheckedListViewItemCollection browserFilesToBeDeleted;
+        private ListView[] systemFileTables;
+        private ListView[] browserFileTables;
         private int ra;
         private int ra1 ;
         private Process proc1;
@@ -117,8 +117,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         private Label label21;
         private Label label20;
         private PictureBox pictureBox3;
-        private Panel panelfucker;
-        private Panel panelfuckerright;
+        private Panel panelSystemFiles;
+        private Panel panelBrowserFiles;
         private Panel panel3;
         private Panel p1_optimizer;
         private ComboBox comboBox1;
@@ -484,9 +484,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             junkLog.tempList = backEnd.tempFileList;
             return junkLog;
         }
-        public void generateOptimizeDataForPcCare(ListView.CheckedListViewItemCollection fileToBeDeleted, ListView.CheckedListViewItemCollection fileToBeDeleted1)
+        public void generateOptimizeDataForPcCare(ListView.CheckedListViewItemCollection systemFilesToBeDeleted, ListView.CheckedListViewItemCollection browserFilesToBeDeleted)
         {
-            backEnd.startCleaning(fileToBeDeleted,fileToBeDeleted1);
+            backEnd.startCleaning(systemFilesToBeDeleted,browserFilesToBeDeleted);
         }
 
         private void startCleanPopUp()
@@ -570,10 +570,10 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         }
         private void showP5()
         {
-            // Counts checked items in the first list view of each array, so lvs and lvs1 must be
+            // Counts checked items in the first list view of each array, so systemFileTables and browserFileTables must be
             // set before this page is shown.
-            label20.Text = lvs[0].CheckedItems.Count.ToString();
-            label21.Text = lvs1[0].CheckedItems.Count.ToString();
+            label20.Text = systemFileTables[0].CheckedItems.Count.ToString();
+            label21.Text = browserFileTables[0].CheckedItems.Count.ToString();
             // Picks the largest unit that gives at least 1 and truncates to whole units.
             // 1,610,612,736 bytes is 1.5 GB and shows "1 GB"; 5,000,000 bytes shows "4 MB"; 1,536
             // shows "1 KB"; below 1,024 the raw count is shown.
@@ -698,7 +698,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 showTabs();
                 // Both lists empty means there is nothing to clean. The window returns to the
                 // start page with a notice instead of showing the results page.
-                if (lvs[0].Items.Count + lvs1[0].Items.Count == 0)
+                if (systemFileTables[0].Items.Count + browserFileTables[0].Items.Count == 0)
                 {
                     showP0();
                     messageBox.init(this.PointToScreen(new Point(0, 0)), new System.Drawing.Size(530, 445), "INFO", "No Issues found!", "ok");

@@ -340,11 +340,11 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             {
                 // Both tables must already have been built by showTabs. Only items the user left
                 // checked are passed on.
-                fileToBeDeleted = lvs[0].CheckedItems;
+                systemFilesToBeDeleted = systemFileTables[0].CheckedItems;
 
-                fileToBeDeleted1 = lvs1[0].CheckedItems;
+                browserFilesToBeDeleted = browserFileTables[0].CheckedItems;
 
-                backEnd.startCleaning(fileToBeDeleted, fileToBeDeleted1);
+                backEnd.startCleaning(systemFilesToBeDeleted, browserFilesToBeDeleted);
 
 
                 showP4();
@@ -405,60 +405,60 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
             String[] columnsName = { "Size", "Name" };
 
-            String[,] priorityFile = new string[backEnd.junkFileList.Length, 2];
+            String[,] systemFiles = new string[backEnd.junkFileList.Length, 2];
 
             String[] headerTextForTabs = { "In System" };
 
-            priorityFile = backEnd.getJunkFileList();
+            systemFiles = backEnd.getJunkFileList();
 
-            lvs = new System.Windows.Forms.ListView[1];
+            systemFileTables = new System.Windows.Forms.ListView[1];
 
-            lvs[0] = tab.generateTable(columnsName, priorityFile, new System.Drawing.Point(0, 0), new System.Drawing.Size(239, 213), true);
+            systemFileTables[0] = tab.generateTable(columnsName, systemFiles, new System.Drawing.Point(0, 0), new System.Drawing.Size(239, 213), true);
 
             // Every found file starts checked, so everything listed is cleaned unless the user
             // unchecks it.
-            for (int i = 0; i < lvs[0].Items.Count; i++)
-                lvs[0].Items[i].Checked = true;
+            for (int i = 0; i < systemFileTables[0].Items.Count; i++)
+                systemFileTables[0].Items[i].Checked = true;
 
             // The previous tab control is removed first so repeated scans do not stack controls in
             // the panel.
-            this.panelfucker.Controls.Remove(leftTabCustomTabControl);
+            this.panelSystemFiles.Controls.Remove(leftTabCustomTabControl);
 
 
-            leftTabCustomTabControl = tab.generateTabs(headerTextForTabs, lvs, new System.Drawing.Point(0, 0), new System.Drawing.Size(248, 222));
+            leftTabCustomTabControl = tab.generateTabs(headerTextForTabs, systemFileTables, new System.Drawing.Point(0, 0), new System.Drawing.Size(248, 222));
 
-            lvs[0].ItemMouseHover += new System.Windows.Forms.ListViewItemMouseHoverEventHandler(this.DiskWorker_ItemMouseHover);
+            systemFileTables[0].ItemMouseHover += new System.Windows.Forms.ListViewItemMouseHoverEventHandler(this.systemFiles_ItemMouseHover);
 
 
 
-            this.panelfucker.Controls.Add(leftTabCustomTabControl);
+            this.panelSystemFiles.Controls.Add(leftTabCustomTabControl);
 
             // This byte count is always replaced by the unit-scaled text at the end of the method.
             label4.Text = (backEnd.junkSize + backEnd.tempSize) + " bytes of disk space can be saved on cleanup ";
 
             columnsName = new String[] { "Size", "Name" };
 
-            String[,] priorityFile1 = new string[backEnd.tempFileList.Length, 2];
+            String[,] browserFiles = new string[backEnd.tempFileList.Length, 2];
 
-            String[] headerTextForTabs1 = { "In Browser" };
+            String[] browserTabHeaders = { "In Browser" };
 
-            priorityFile1 = backEnd.getTemporaryFileList();
+            browserFiles = backEnd.getTemporaryFileList();
 
-            lvs1 = new System.Windows.Forms.ListView[1];
+            browserFileTables = new System.Windows.Forms.ListView[1];
 
-            lvs1[0] = tab.generateTable(columnsName, priorityFile1, new System.Drawing.Point(0, 0), new System.Drawing.Size(239, 213), true);
+            browserFileTables[0] = tab.generateTable(columnsName, browserFiles, new System.Drawing.Point(0, 0), new System.Drawing.Size(239, 213), true);
 
-            for (int i = 0; i < lvs1[0].Items.Count; i++)
-                lvs1[0].Items[i].Checked = true;
+            for (int i = 0; i < browserFileTables[0].Items.Count; i++)
+                browserFileTables[0].Items[i].Checked = true;
 
-            lvs1[0].ItemMouseHover += new System.Windows.Forms.ListViewItemMouseHoverEventHandler(this.DiskWorker_ItemMouseHover1);
+            browserFileTables[0].ItemMouseHover += new System.Windows.Forms.ListViewItemMouseHoverEventHandler(this.browserFiles_ItemMouseHover);
 
-            this.panelfuckerright.Controls.Remove(rightTabCustomTabControl);
+            this.panelBrowserFiles.Controls.Remove(rightTabCustomTabControl);
 
-            rightTabCustomTabControl = tab.generateTabs(headerTextForTabs1, lvs1, new System.Drawing.Point(0, 0), new System.Drawing.Size(248, 222));
+            rightTabCustomTabControl = tab.generateTabs(browserTabHeaders, browserFileTables, new System.Drawing.Point(0, 0), new System.Drawing.Size(248, 222));
 
 
-            this.panelfuckerright.Controls.Add(rightTabCustomTabControl);
+            this.panelBrowserFiles.Controls.Add(rightTabCustomTabControl);
 
             // 1024*1024*1024 still fits in an int. The value is truncated, not rounded:
             // 3,500,000,000 bytes shows 3 GB, 5,000,000 bytes shows 4 MB, and under 1024 bytes
@@ -472,18 +472,18 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                     this.label4.Text = ((int)(Math.Abs(backEnd.diskCleaner.totalSize / (1024)))) + " KB of disk space can be saved on cleanup ";
         }
 
-        private void DiskWorker_ItemMouseHover1(object sender, ListViewItemMouseHoverEventArgs e)
+        private void browserFiles_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
         {
             // Columns are Size then Name, so SubItems[1] is the file name.
-            toolTipB.Show(e.Item.SubItems[1].Text, lvs1[0]);
+            toolTipB.Show(e.Item.SubItems[1].Text, browserFileTables[0]);
         }
 
-        private void DiskWorker_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
+        private void systemFiles_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
         {
-            toolTipA.Show(e.Item.SubItems[1].Text, lvs[0]);
+            toolTipA.Show(e.Item.SubItems[1].Text, systemFileTables[0]);
         }
 
-        private void panelfucker_VisibleChanged(object sender, EventArgs e)
+        private void panelSystemFiles_VisibleChanged(object sender, EventArgs e)
         {
         }
 
