@@ -37,8 +37,7 @@ namespace systemOptimizer
         {
             using (RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet"))
             {
-                string[] arr = rk.GetSubKeyNames();
-                return arr;
+                return rk.GetSubKeyNames();
             }
         
         }
@@ -51,15 +50,15 @@ namespace systemOptimizer
             // one array.
             if (whichBroswer.Contains("Google"))
             {
-                string[] x = null;
-                string[] y = null;
+                string[] cacheFiles = null;
+                string[] applicationCacheFiles = null;
 
                  path = Environment.GetFolderPath(
                     Environment.SpecialFolder.LocalApplicationData);
                 
                     try
                     {
-                        x = Directory.GetFiles(path + @"\Google\Chrome\User Data\Default\Cache", "*", SearchOption.AllDirectories);
+                        cacheFiles = Directory.GetFiles(path + @"\Google\Chrome\User Data\Default\Cache", "*", SearchOption.AllDirectories);
                     }
                     catch (Exception ex)
                     {
@@ -67,7 +66,7 @@ namespace systemOptimizer
                     }
                     try
                     {
-                        y = Directory.GetFiles(path + @"\Google\Chrome\User Data\Default\Application Cache", "*", SearchOption.AllDirectories);
+                        applicationCacheFiles = Directory.GetFiles(path + @"\Google\Chrome\User Data\Default\Application Cache", "*", SearchOption.AllDirectories);
                     }
                     catch (Exception ex)
                     {
@@ -76,14 +75,14 @@ namespace systemOptimizer
                     int count=0;
                     try
                     {
-                        count += x.Length;
+                        count += cacheFiles.Length;
                     }
                     catch (Exception e)
                     {
                     }
                     try
                     {
-                        count += y.Length;
+                        count += applicationCacheFiles.Length;
                     }
                     catch (Exception e)
                     {
@@ -91,11 +90,11 @@ namespace systemOptimizer
                     string[] temp = new string[count];
                     int i = 0;
                     // Either folder may be missing; the files of the other are still returned.
-                    foreach (string j in x ?? new string[0])
+                    foreach (string j in cacheFiles ?? new string[0])
                     {
                         temp[i++] = j;
                     }
-                    foreach (string j in y ?? new string[0])
+                    foreach (string j in applicationCacheFiles ?? new string[0])
                     {
                         temp[i++] = j;
                     }
@@ -120,28 +119,28 @@ namespace systemOptimizer
                 {
                     path = Environment.GetFolderPath(
                     Environment.SpecialFolder.LocalApplicationData);
-                    string[] dir = null;
+                    string[] profiles = null;
                         try
                         {
                             // Firefox profile folders whose names contain "default". Wildcard
                             // matching here ignores case.
-                            dir = Directory.GetDirectories(path + @"\Mozilla\Firefox\Profiles\", "*default*");
+                            profiles = Directory.GetDirectories(path + @"\Mozilla\Firefox\Profiles\", "*default*");
                         }
                         catch (Exception ex)
                         {
                             return null;
                         }
                     
-                    foreach (string k in dir)
+                    foreach (string k in profiles)
                     {
 
                         // Only the first "*cache*" subfolder of each profile is checked, and its
                         // name must contain "Cache" with a capital C. The files come from the
                         // first profile that passes; a profile without such a folder is passed over.
-                        string[] dir2 = Directory.GetDirectories(k, "*cache*");
-                        if (dir2.Length > 0 && dir2[0].Contains("Cache"))
+                        string[] cacheFolders = Directory.GetDirectories(k, "*cache*");
+                        if (cacheFolders.Length > 0 && cacheFolders[0].Contains("Cache"))
                         {
-                            string[] filelist = Directory.GetFiles(dir2[0], "*", SearchOption.AllDirectories);
+                            string[] filelist = Directory.GetFiles(cacheFolders[0], "*", SearchOption.AllDirectories);
                             return filelist;
                         }
                     }
@@ -220,11 +219,11 @@ namespace systemOptimizer
                             Environment.SpecialFolder.ApplicationData);
                         // Searches all Firefox profiles under roaming ApplicationData for files
                         // whose names contain "places.sqlite".
-                        string[] similarEntryFiles = Directory.
+                        string[] placesFiles = Directory.
                             GetFiles(path + @"\Mozilla\Firefox\Profiles", 
                             "*places.sqlite*", SearchOption.AllDirectories);
 
-                        return similarEntryFiles;
+                        return placesFiles;
                     }
                     catch (Exception E)
                     {

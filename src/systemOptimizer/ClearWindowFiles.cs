@@ -250,12 +250,12 @@ namespace systemOptimizer
             string path = Environment.GetFolderPath(
                     Environment.SpecialFolder.LocalApplicationData);
             int count=0;
-            string[] mylist=null;
-            string[] filelist = null;
+            string[] userReportFiles=null;
+            string[] machineReportFiles = null;
             try
             {
-                 mylist = Directory.GetFiles(path + @"\Microsoft\Windows\WER", "*", SearchOption.AllDirectories);
-                 count = count+ mylist.Length;
+                 userReportFiles = Directory.GetFiles(path + @"\Microsoft\Windows\WER", "*", SearchOption.AllDirectories);
+                 count = count+ userReportFiles.Length;
             }
             catch (Exception e)
             {
@@ -265,8 +265,8 @@ namespace systemOptimizer
 
             try
             {
-                 filelist = Directory.GetFiles(path + @"\Microsoft\Windows\WER", "*", SearchOption.AllDirectories);
-                 count += filelist.Length;
+                 machineReportFiles = Directory.GetFiles(path + @"\Microsoft\Windows\WER", "*", SearchOption.AllDirectories);
+                 count += machineReportFiles.Length;
             }
             catch (Exception e)
             {
@@ -278,16 +278,16 @@ namespace systemOptimizer
 
                  temp = new string[count];
                 int i = 0;
-                if (mylist != null)
+                if (userReportFiles != null)
                 {
-                    foreach (string j in mylist)
+                    foreach (string j in userReportFiles)
                     {
                         temp[i++] = j;
                     }
                 }
-                if (filelist != null)
+                if (machineReportFiles != null)
                 {
-                    foreach (string j in filelist)
+                    foreach (string j in machineReportFiles)
                     {
                         temp[i++] = j;
                     }

@@ -89,7 +89,6 @@ namespace systemOptimizer
             {
                 number = 3;
             }
-            Random random = new Random(DateTime.Now.Second);
             if (type == 0)
             {
                 string[] junkFileList;
@@ -270,15 +269,15 @@ namespace systemOptimizer
             // Both branches overwrite the file with the current sum.
             if (!File.Exists(location + "TotalJunkFoundForHomeDisplay.a"))
             {
-                StreamWriter ed = new StreamWriter(location + "TotalJunkFoundForHomeDisplay.a");
-                ed.WriteLine(junkFileFound + temporaryFileFound);
-                ed.Close();
+                StreamWriter homeDisplayWrite = new StreamWriter(location + "TotalJunkFoundForHomeDisplay.a");
+                homeDisplayWrite.WriteLine(junkFileFound + temporaryFileFound);
+                homeDisplayWrite.Close();
             }
             else
             {
-                StreamWriter ed = new StreamWriter(location + "TotalJunkFoundForHomeDisplay.a");
-                ed.WriteLine(junkFileFound + temporaryFileFound);
-                ed.Close();
+                StreamWriter homeDisplayWrite = new StreamWriter(location + "TotalJunkFoundForHomeDisplay.a");
+                homeDisplayWrite.WriteLine(junkFileFound + temporaryFileFound);
+                homeDisplayWrite.Close();
             }
         }
         public void cleanDisk(Label junk,Label temp,Label lastscan,ListView.CheckedListViewItemCollection systemFilesToBeDeleted,ListView.CheckedListViewItemCollection browserFilesToBeDeleted)

@@ -143,17 +143,17 @@ namespace systemOptimizer
                 
                 if (Math.Abs(size / RANGE_GB) != 0)
                 {
-                    sizeGB = ((float)size / (float)RANGE_GB);
+                    sizeGB = (float)size / RANGE_GB;
                     stringFileList[i, 0] = sizeGB.ToString()+" GB";
                 }
                 else if (Math.Abs(size / RANGE_MB) != 0)
                 {
-                    sizeMB = ((float)size / (float)RANGE_MB);
+                    sizeMB = (float)size / RANGE_MB;
                     stringFileList[i, 0] = sizeMB.ToString()+" MB";
                 }
                 else if (Math.Abs(size / RANGE_KB) != 0)
                 {
-                    sizeKB = ((float)size / (float)RANGE_KB);
+                    sizeKB = (float)size / RANGE_KB;
                     stringFileList[i, 0] = sizeKB.ToString()+" KB";
                 }
                 else
@@ -173,32 +173,32 @@ namespace systemOptimizer
         /// </summary>
         private long[] getFileSize(string[] filelist)
         {
-            long[] s;
-            long tempSize = 0;
-            s= new long[filelist.Length];
+            long[] sizes;
+            long totalSize = 0;
+            sizes= new long[filelist.Length];
             int i = 0;
             
-            foreach (string files in filelist)
+            foreach (string file in filelist)
             {
-                if (files != null)
+                if (file != null)
                 {
 
-                    if (files.Contains(":") == true)
+                    if (file.Contains(":") == true)
                     {
-                        FileInfo filesize = new FileInfo(files);
-                        long length = filesize.Exists ? filesize.Length : 0;
-                        s[i++] = length;
-                        tempSize += length;
+                        FileInfo info = new FileInfo(file);
+                        long length = info.Exists ? info.Length : 0;
+                        sizes[i++] = length;
+                        totalSize += length;
                     }
                     else
-                        s[i++] = 0;
+                        sizes[i++] = 0;
                 }
                 else
-                    s[i++] = 0;
+                    sizes[i++] = 0;
                 
             }
-            diskCleaner.totalSize += tempSize;
-            return s;
+            diskCleaner.totalSize += totalSize;
+            return sizes;
         }
         /// <summary>
         /// Same formatting as getTemporaryFileList, applied to the junk list.
@@ -224,17 +224,17 @@ namespace systemOptimizer
                 size = fileSize[i];
                 if (Math.Abs(size / RANGE_GB) > 0)
                 {
-                    sizeGB = ((float)size / (float)RANGE_GB);
+                    sizeGB = (float)size / RANGE_GB;
                     stringFileList[i, 0] = sizeGB.ToString()+" GB";
                 }
                 else if (Math.Abs(size / RANGE_MB) > 0)
                 {
-                    sizeMB = ((float)size / (float)RANGE_MB);
+                    sizeMB = (float)size / RANGE_MB;
                     stringFileList[i, 0] = sizeMB.ToString()+" MB";
                 }
                 else if (Math.Abs(size / RANGE_KB) > 0)
                 {
-                    sizeKB = ((float)size / (float)RANGE_KB);
+                    sizeKB = (float)size / RANGE_KB;
                     stringFileList[i, 0] = sizeKB.ToString()+" KB";
                 }
                 else
@@ -285,8 +285,7 @@ namespace systemOptimizer
             // example, cleaned late yesterday and asked early today gives 1.
             if (lastScanDateTime.Year > 12)
             {
-                int passDays = (DateTime.Now.Date - lastScanDateTime.Date).Days;
-                return passDays;
+                return (DateTime.Now.Date - lastScanDateTime.Date).Days;
             }
             return -1;
         }

@@ -136,12 +136,12 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             else
                 pictureBox55.Image = Resources.tickbox;
 
-            String[] insatalledBrowser = backEnd.diskCleaner.workingBackEndObj.clearBrowserFiles.getInstBrowserList();
+            String[] installedBrowsers = backEnd.diskCleaner.workingBackEndObj.clearBrowserFiles.getInstBrowserList();
 
             // The slots are 0 = Google, 1 = Internet Explorer, 2 = Firefox.
             Boolean[] browserInst = { false, false, false };
 
-            foreach (String browser in insatalledBrowser)
+            foreach (String browser in installedBrowsers)
             {
                 // String.Contains is case-sensitive, so the entries must contain these exact
                 // spellings.
@@ -572,47 +572,47 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DriveInfo[] dd = optimizerBackEnd.getDrives();
-            String tmp = System.Environment.SystemDirectory;
-            String[] tmp2 = tmp.Split('\\');
+            DriveInfo[] drives = optimizerBackEnd.getDrives();
             String curSelect = comboBox1.SelectedItem.ToString();
-            foreach (DriveInfo dg in dd)
+            foreach (DriveInfo drive in drives)
             {
-                if (dg.IsReady == true)
+                if (drive.IsReady == true)
                 {
-                    Char tmp22 = dg.Name[0];
+                    Char letter = drive.Name[0];
                     // Combo items always begin with the drive letter, so only the first character
                     // is compared.
-                    if (tmp22.ToString() == curSelect[0].ToString())
+                    if (letter.ToString() == curSelect[0].ToString())
                     {
                         // Only the letter is kept, without a colon. getListOfFiles adds ":\\"
                         // itself.
-                        diskToBeOptimizes = dg.Name[0].ToString();
-                        label25.Text = dg.Name + " Drive summary";
+                        diskToBeOptimized = drive.Name[0].ToString();
+                        label25.Text = drive.Name + " Drive summary";
                         // Integer division truncates: 500,107,862,016 bytes shows as 465 GB.
-                        label33.Text = (dg.TotalSize / (1024 * 1024 * 1024)) + " GB";
+                        label33.Text = (drive.TotalSize / (1024 * 1024 * 1024)) + " GB";
 
 
-                        label34.Text = (dg.TotalFreeSpace / (1024 * 1024 * 1024)) + " GB";
+                        label34.Text = (drive.TotalFreeSpace / (1024 * 1024 * 1024)) + " GB";
 
-                        label46.Text = dg.DriveType + "";
+                        label46.Text = drive.DriveType + "";
 
-                        label44.Text = optimizerBackEnd.getLastDefragOn(dg.Name);
+                        label44.Text = optimizerBackEnd.getLastDefragOn(drive.Name);
                     }
                 }
             }
         }
         private void backgroundWorker_diskoptimzer_DoWork(object sender, DoWorkEventArgs e)
         {
-            // ra falls in 40..59 and ra1 in 61..80, so ra < ra1 always holds. The progress runs in
-            // phases: analysis up to ra, after analysis up to ra1, defrag at ra1, then up to 100.
-            ra = random.Next(40, 60);
-            ra1 = random.Next(61, 81);
+            // analysisEndPercent falls in 40..59 and defragStartPercent in 61..80, so the first is
+            // always below the second. The progress runs in phases: analysis up to
+            // analysisEndPercent, after analysis up to defragStartPercent, defrag at
+            // defragStartPercent, then up to 100.
+            analysisEndPercent = random.Next(40, 60);
+            defragStartPercent = random.Next(61, 81);
             // This stays false from here until RunWorkerCompleted sets it back.
-            BoolcanYouBeClose = false;
-            proc = optimizerBackEnd.startDefragAnalysis(diskToBeOptimizes);
+            canBeClosed = false;
+            analysisProcess = optimizerBackEnd.startDefragAnalysis(diskToBeOptimized);
             int i = 0;
-            for (i = 0; i < ra; i++)
+            for (i = 0; i < analysisEndPercent; i++)
             {
                 backgroundWorker_diskoptimzer.ReportProgress(i);
                 System.Threading.Thread.Sleep(new Random().Next(500, 1000));
@@ -625,7 +625,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             // The analysis text is read between the two paced phases. Cancelling during the first
             // phase returns before it.
             String result = optimizerBackEnd.getDefragAnalysisResult();
-            for (int i1 = ra; i1 < ra1; i1++)
+            for (int i1 = analysisEndPercent; i1 < defragStartPercent; i1++)
             {
 
                 backgroundWorker_diskoptimzer.ReportProgress(i1);
@@ -643,18 +643,18 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
             if (resultStruct.shouldFragmentIt)
             {
-                // ra1 is reported only when defragmentation follows. That report is what starts
+                // defragStartPercent is reported only when defragmentation follows. That report is what starts
                 // the file-name worker in ProgressChanged.
-                backgroundWorker_diskoptimzer.ReportProgress(ra1);
-                proc1 = optimizerBackEnd.startDefragnow(diskToBeOptimizes);
+                backgroundWorker_diskoptimzer.ReportProgress(defragStartPercent);
+                defragProcess = optimizerBackEnd.startDefragnow(diskToBeOptimized);
                 // ReadToEnd blocks this worker until the defrag process closes its output,
                 // normally when it exits. It also keeps a redirected pipe from filling up.
-                proc1.StandardOutput.ReadToEnd();
+                defragProcess.StandardOutput.ReadToEnd();
             }
 
-            // Starts at ra1 + 1 because ra1 was already reported, or deliberately skipped when no
+            // Starts at defragStartPercent + 1 because defragStartPercent was already reported, or deliberately skipped when no
             // defrag ran.
-            for (int i2 = ra1 + 1; i2 < 101; i2++)
+            for (int i2 = defragStartPercent + 1; i2 < 101; i2++)
             {
                 backgroundWorker_diskoptimzer.ReportProgress(i2);
                 System.Threading.Thread.Sleep(new Random().Next(10, 200));
@@ -669,11 +669,11 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         {
             progressBar4.Value = e.ProgressPercentage;
             label48.Text = "Status: " + e.ProgressPercentage + "% completed.";
-            // Past ra, label68 is driven by the file-name worker instead.
-            if (e.ProgressPercentage < ra)
+            // Past analysisEndPercent, label68 is driven by the file-name worker instead.
+            if (e.ProgressPercentage < analysisEndPercent)
                 label68.Text = "Analysing...";
-            // Equality is used because ra1 is reported exactly once, and only on the defrag path.
-            if (e.ProgressPercentage == ra1)
+            // Equality is used because defragStartPercent is reported exactly once, and only on the defrag path.
+            if (e.ProgressPercentage == defragStartPercent)
             {
                 backgroundWorker_diskOptimizer_scanning.RunWorkerAsync();
             }
@@ -706,13 +706,13 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 // Reset so the next cancel uses the animated rewind by default.
                 cancelImmediately = false;
             }
-            BoolcanYouBeClose = true;
+            canBeClosed = true;
         }
 
         private void setP3_diskOptimizer_label()
         {
-            label49.Text = diskToBeOptimizes + " drive summary";
-            label51.Text = diskToBeOptimizes + " drive summary";
+            label49.Text = diskToBeOptimized + " drive summary";
+            label51.Text = diskToBeOptimized + " drive summary";
             label51.Text = resultStruct.volumeSize;
             label53.Text = resultStruct.freeSpace;
             label55.Text = resultStruct.fragmentedSpace;
@@ -835,12 +835,12 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         {
             // Only top-level folders of the drive root are enumerated. Each one is then listed
             // recursively.
-            String[] questIn = System.IO.Directory.GetDirectories(diskToBeOptimizes + ":\\");
+            String[] topFolders = System.IO.Directory.GetDirectories(diskToBeOptimized + ":\\");
             int i = 0;
             int totalFiles = 0;
-            String[][] ld = new String[questIn.Length][];
+            String[][] fileLists = new String[topFolders.Length][];
             
-                foreach (String p in questIn)
+                foreach (String folder in topFolders)
                 {
                     // The limit is checked before each folder, so the total can overshoot it. With
                     // folders of 1500, 800 and 50 files, the first two are read (2300) and the
@@ -852,8 +852,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                             // With AllDirectories, one unreadable subfolder throws for the whole
                             // top-level folder. That folder is then skipped: i is not advanced, so
                             // the next folder reuses its slot and unused slots stay null.
-                            ld[i] = System.IO.Directory.GetFiles(p, "*", System.IO.SearchOption.AllDirectories);
-                            totalFiles += ld[i++].Length;
+                            fileLists[i] = System.IO.Directory.GetFiles(folder, "*", System.IO.SearchOption.AllDirectories);
+                            totalFiles += fileLists[i++].Length;
                         }
                         catch (Exception)
                         {
@@ -864,7 +864,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
                 }
             
-            return ld;
+            return fileLists;
         }
         private void backgroundWorker_diskOptimizer_scanning_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
@@ -895,24 +895,23 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
         private void pictureBox25_Click(object sender, EventArgs e)
         {
-            // proc1 is the defrag run and proc is the analysis run. Each is killed only while
-            // still running.
-            if (proc1 != null && proc1.HasExited != true)
+            // Each of the defrag and the analysis run is killed only while still running.
+            if (defragProcess != null && defragProcess.HasExited != true)
             {
-                proc1.Kill();
-                proc1.CloseMainWindow();
+                defragProcess.Kill();
+                defragProcess.CloseMainWindow();
             }
-            if (proc != null && proc.HasExited != true)
+            if (analysisProcess != null && analysisProcess.HasExited != true)
             {
-                proc.Kill();
-                // Killing proc does not end processes it started, so every process whose name
-                // contains "Defrag" is killed too, not only ones started here.
-                Process[] pprocesses = Process.GetProcesses();
-                foreach (Process pp in pprocesses)
+                analysisProcess.Kill();
+                // Killing the analysis does not end processes it started, so every process whose
+                // name contains "Defrag" is killed too, not only ones started here.
+                Process[] processes = Process.GetProcesses();
+                foreach (Process process in processes)
                 {
-                    if (pp.ProcessName.Contains("Defrag"))
+                    if (process.ProcessName.Contains("Defrag"))
                     {
-                        pp.Kill();
+                        process.Kill();
                     }
                 }
             }
@@ -952,42 +951,42 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             }
             showP1_diskOptimizer();
             comboBox1.Items.Clear();
-            String systemDrive = System.Environment.SystemDirectory;
-            // SystemDirectory starts with the drive, such as "C:\Windows\system32", so ss1[0] is
+            String systemDirectory = System.Environment.SystemDirectory;
+            // SystemDirectory starts with the drive, such as "C:\Windows\system32", so systemPath[0] is
             // "C:".
-            String[] ss1 = systemDrive.Split('\\');
-            comboBox1.Text = ss1[0] + "  SYSTEM DRIVE";
-            comboBox1.Items.Add(ss1[0] + "  SYSTEM DRIVE");
-            DriveInfo[] dd = optimizerBackEnd.getDrives();
-            foreach (DriveInfo ss in dd)
+            String[] systemPath = systemDirectory.Split('\\');
+            comboBox1.Text = systemPath[0] + "  SYSTEM DRIVE";
+            comboBox1.Items.Add(systemPath[0] + "  SYSTEM DRIVE");
+            DriveInfo[] allDrives = optimizerBackEnd.getDrives();
+            foreach (DriveInfo d in allDrives)
             {
-                if (ss.IsReady == true)
+                if (d.IsReady == true)
                 {
                     // DriveInfo.Name carries a trailing backslash, such as "C:\", hence the added
                     // "\\".
-                    if (ss.Name != ss1[0] + "\\")
+                    if (d.Name != systemPath[0] + "\\")
                     {
                         // Items take the form "D:  LABEL". An empty volume label leaves just the
                         // letter, colon and spaces.
-                        comboBox1.Items.Add(ss.Name[0] + "" + ss.Name[1] + "  " + ss.VolumeLabel.ToUpper());
+                        comboBox1.Items.Add(d.Name[0] + "" + d.Name[1] + "  " + d.VolumeLabel.ToUpper());
                     }
                     else
                     {
-                        label25.Text = ss1[0] + " Drive summary";
-                        label33.Text = (ss.TotalSize / (1024 * 1024 * 1024)) + " GB";
-                        label34.Text = (ss.TotalFreeSpace / (1024 * 1024 * 1024)) + " GB";
-                        label46.Text = ss.DriveType + "";
-                        label44.Text = optimizerBackEnd.getLastDefragOn(ss.Name);
+                        label25.Text = systemPath[0] + " Drive summary";
+                        label33.Text = (d.TotalSize / (1024 * 1024 * 1024)) + " GB";
+                        label34.Text = (d.TotalFreeSpace / (1024 * 1024 * 1024)) + " GB";
+                        label46.Text = d.DriveType + "";
+                        label44.Text = optimizerBackEnd.getLastDefragOn(d.Name);
                     }
                 }
             }
             // Selecting index 0 raises SelectedIndexChanged, which fills the summary for the
             // system drive again.
             comboBox1.SelectedIndex = 0;
-            String[] tmp = ss1[0].Split(':');
+            String[] tmp = systemPath[0].Split(':');
             // Splitting "C:" on ':' gives "C", the same letter-only form that SelectedIndexChanged
             // stores.
-            diskToBeOptimizes = tmp[0];
+            diskToBeOptimized = tmp[0];
             // The file list is built from the system drive here, before any run of the file-name
             // worker reads it.
             listOfFiles = getListOfFiles();

@@ -35,10 +35,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 //Here the code to get system active disk,
                 // and load it as default item selected in combobox.
                 comboBox1.Items.Clear();
-                string temp = System.Environment.SystemDirectory;
                 // SystemDirectory is a full path such as "C:\Windows\system32", so splitting on
                 // backslashes leaves the drive root "C:" in element 0.
-                string[] systemPath = temp.Split('\\');
+                string[] systemPath = System.Environment.SystemDirectory.Split('\\');
                 comboBox1.Text = systemPath[0] + "  SYSTEM DRIVE";
                 comboBox1.Items.Add(systemPath[0] + "  SYSTEM DRIVE");
                 DriveInfo[] allDrives = optimizerBackEnd.getDrives();
@@ -81,11 +80,11 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 // entry is added before the loop. Clearing first also stops repeated clicks from
                 // stacking duplicates.
                 comboBox1.SelectedIndex = 0;
-                // Splitting "C:" on the colon gives {"C", ""}, so diskToBeOptimizes keeps only the
+                // Splitting "C:" on the colon gives {"C", ""}, so diskToBeOptimized keeps only the
                 // bare letter, with no colon and no backslash.
                 string[] temp2 = systemPath[0].Split(':');
-                diskToBeOptimizes = temp2[0];
-                // listOfFiles is filled only after diskToBeOptimizes is set.
+                diskToBeOptimized = temp2[0];
+                // listOfFiles is filled only after diskToBeOptimized is set.
                 listOfFiles = getListOfFiles();
             }
             else
@@ -171,8 +170,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 //Here the code to get system active disk,
                 // and load it as default item selected in combobox.
                 comboBox1.Items.Clear();
-                string temp = System.Environment.SystemDirectory;
-                string[] systemPath = temp.Split('\\');
+                string[] systemPath = System.Environment.SystemDirectory.Split('\\');
                 comboBox1.Text = systemPath[0] + "  SYSTEM DRIVE";
                 comboBox1.Items.Add(systemPath[0] + "  SYSTEM DRIVE");
                 DriveInfo[] allDrives = optimizerBackEnd.getDrives();
@@ -196,8 +194,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 }
                 comboBox1.SelectedIndex = 0;
                 string[] temp2 = systemPath[0].Split(':');
-                diskToBeOptimizes = temp2[0];
-                // listOfFiles is filled only after diskToBeOptimizes is set.
+                diskToBeOptimized = temp2[0];
+                // listOfFiles is filled only after diskToBeOptimized is set.
                 listOfFiles = getListOfFiles();
             }
             else
@@ -222,8 +220,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 //Here the code to get system active disk,
                 // and load it as default item selected in combobox.
                 comboBox1.Items.Clear();
-                string temp = System.Environment.SystemDirectory;
-                string[] systemPath = temp.Split('\\');
+                string[] systemPath = System.Environment.SystemDirectory.Split('\\');
                 comboBox1.Text = systemPath[0] + "  SYSTEM DRIVE";
                 comboBox1.Items.Add(systemPath[0] + "  SYSTEM DRIVE");
                 DriveInfo[] allDrives = optimizerBackEnd.getDrives();
@@ -247,7 +244,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                 }
                 comboBox1.SelectedIndex = 0;
                 string[] temp2 = systemPath[0].Split(':');
-                diskToBeOptimizes = temp2[0];
+                diskToBeOptimized = temp2[0];
                 listOfFiles = getListOfFiles();
             }
             else

@@ -22,15 +22,15 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         /// True while no scan is reporting progress. canYouBeClosed uses it to decide whether to
         /// ask the user before closing.
         /// </summary>
-        public bool BoolcanYouBeClose = true;
+        public bool canBeClosed = true;
         private linker backEnd;
         private Tab tab;
         private OptimizerBackEnd optimizerBackEnd;
         private GeneralPopup messageBox = new GeneralPopup();
         private ToolTip toolTipA = new ToolTip();
         private ToolTip toolTipB = new ToolTip();
-        private String diskToBeOptimizes;
-        private Process proc;
+        private String diskToBeOptimized;
+        private Process analysisProcess;
         private Result resultStruct;
         private CustomTabControl rightTabCustomTabControl = new CustomTabControl();
         private CustomTabControl leftTabCustomTabControl = new CustomTabControl();
@@ -47,9 +47,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         private ListView.CheckedListViewItemCollection browserFilesToBeDeleted;
         private ListView[] systemFileTables;
         private ListView[] browserFileTables;
-        private int ra;
-        private int ra1 ;
-        private Process proc1;
+        private int analysisEndPercent;
+        private int defragStartPercent ;
+        private Process defragProcess;
         private Random random = new Random();
         string[][] listOfFiles;
         int i;
@@ -289,7 +289,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         {
             try
             {
-                if (BoolcanYouBeClose)
+                if (canBeClosed)
                 {
                     backgroundWorker1_remove_temp_file.CancelAsync();
                     backgroundWorker1_remove_junk.CancelAsync();
@@ -306,9 +306,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                     {
                         backgroundWorker_dskoptmizer_rev.CancelAsync();
                         backgroundWorker1_reversing_bar.CancelAsync();
-                        if (proc != null && !proc.HasExited)
+                        if (analysisProcess != null && !analysisProcess.HasExited)
                         {
-                            proc.Kill();
+                            analysisProcess.Kill();
                             // Matches by name, case-sensitively, so every running process whose
                             // name contains "Defrag" is ended, not only ones this form started.
                             foreach (Process p in Process.GetProcesses())
@@ -319,9 +319,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                                 }
                             }
                         }
-                        if (proc1 != null && !proc1.HasExited)
+                        if (defragProcess != null && !defragProcess.HasExited)
                         {
-                            proc1.Kill();
+                            defragProcess.Kill();
                             foreach (Process p in Process.GetProcesses())
                             {
                                 if (p.ProcessName.Contains("Defrag"))
@@ -332,15 +332,15 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                         }
                         // Kill returns before the process has ended, so HasExited can still be
                         // false here; the process then gets a second Kill and a close request.
-                        if (proc1 != null && !proc1.HasExited)
+                        if (defragProcess != null && !defragProcess.HasExited)
                         {
-                            proc1.Kill();
-                            proc1.CloseMainWindow();
+                            defragProcess.Kill();
+                            defragProcess.CloseMainWindow();
                         }
-                        if (proc != null && !proc.HasExited)
+                        if (analysisProcess != null && !analysisProcess.HasExited)
                         {
-                            proc.Kill();
-                            proc.CloseMainWindow();
+                            analysisProcess.Kill();
+                            analysisProcess.CloseMainWindow();
                         }
                         return true;
                     }
@@ -355,9 +355,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                             cancelImmediately = true;
                             backgroundWorker1_scanning.CancelAsync();
                             backgroundWorker_diskoptimzer.CancelAsync();
-                            if (proc != null && !proc.HasExited)
+                            if (analysisProcess != null && !analysisProcess.HasExited)
                             {
-                                proc.Kill();
+                                analysisProcess.Kill();
                                 foreach (Process p in Process.GetProcesses())
                                 {
                                     if (p.ProcessName.Contains("Defrag"))
@@ -366,9 +366,9 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                                     }
                                 }
                             }
-                            if (proc1 != null && !proc1.HasExited)
+                            if (defragProcess != null && !defragProcess.HasExited)
                             {
-                                proc1.Kill();
+                                defragProcess.Kill();
                                 foreach (Process p in Process.GetProcesses())
                                 {
                                     if (p.ProcessName.Contains("Defrag"))
@@ -377,25 +377,25 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                                     }
                                 }
                             }
-                            if (proc1 != null && !proc1.HasExited)
+                            if (defragProcess != null && !defragProcess.HasExited)
 
                             {
-                                proc1.Kill();
+                                defragProcess.Kill();
                                 try
                                 {
-                                    proc1.CloseMainWindow();
+                                    defragProcess.CloseMainWindow();
                                 }
                                 catch (Exception)
                                 {
                                 }
                             }
-                            if (proc != null && !proc.HasExited)
+                            if (analysisProcess != null && !analysisProcess.HasExited)
                             {
 
-                                proc.Kill();
+                                analysisProcess.Kill();
                                 try
                                 {
-                                    proc.CloseMainWindow();
+                                    analysisProcess.CloseMainWindow();
                                 }
                                 catch (Exception)
                                 {
@@ -458,7 +458,6 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
                     {
                         ProcessStartInfo info = new ProcessStartInfo("IExplore.exe", sUrl);
                         Process.Start(info);
-                        info = null;
                     }
                     catch (Exception)
                     {
@@ -570,8 +569,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         }
         private void showP5()
         {
-            // Counts checked items in the first list view of each array, so systemFileTables and browserFileTables must be
-            // set before this page is shown.
+            // Counts checked items in the first list view of each array, so systemFileTables and
+            // browserFileTables must be set before this page is shown.
             label20.Text = systemFileTables[0].CheckedItems.Count.ToString();
             label21.Text = browserFileTables[0].CheckedItems.Count.ToString();
             // Picks the largest unit that gives at least 1 and truncates to whole units.
@@ -667,7 +666,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         {
             // While progress reports arrive, closing asks for confirmation instead of closing
             // straight away.
-            BoolcanYouBeClose = false;
+            canBeClosed = false;
             // Shows the found total scaled by the percentage and rounded up. With 37 issues, 50%
             // shows ceil(18.5) = 19, and 100% shows all 37.
             label5.Text = (Math.Ceiling((float)e.ProgressPercentage * ((backEnd.junkFileFound+backEnd.temporaryFileFound)/100.00))).ToString() +" Issues found";
@@ -678,7 +677,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
         private void backgroundWorker1_scanning_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            BoolcanYouBeClose = true;
+            canBeClosed = true;
             if (e.Cancelled)
             {
                 backgroundWorker_path_traverser.CancelAsync();
