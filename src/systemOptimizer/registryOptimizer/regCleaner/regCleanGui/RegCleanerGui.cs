@@ -23,8 +23,8 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
         #region Private Variables
         private const int MINIMUM_ISSUE_COUNT = 10;								// variable to allow fake scan if less issues than this constant are found.
         private const int HINT_FAKE_SCAN_PROGRESS = 3169;						// for the loading panelScanProgress, has no real meaning
-        private Thread thPause;
-        private delShowFinishPanel thAfterLifeCall;
+        private Thread pauseThread;
+        private delShowFinishPanel callAfterPause;
         
         private string[,] issueList;											// the issueList returned by the regCleanWorker that represents all the issues detected
         private string[,] issueNotToResolve;									// the list of issues which the user doesn't want to resolve
@@ -35,8 +35,8 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
         private ListView lv;													// represents the ListView widget that will be generated dynamically in panelScanResult
         
         private int totalIssue, issueResolved, issueToResolveCount;				// the no. of issues overall, no. resolved, and the no. to to resolved
-        private int unCkhCount, chkCount;										// the count for checked and unchecked issues, the indx are the indexes of the unchecked issues item
-        private int[] indx;
+        private int unChkCount, chkCount;										// the count for checked and unchecked issues, the uncheckedIndexes are the indexes of the unchecked issues item
+        private int[] uncheckedIndexes;
         private int actualIssue;												// the actual no. of issues found, used when there are less than MINIMUM_ISSUE_COUNT issues found
         
         public bool HINT_FAKE_SCAN_FINISHED = false;							// used to detect the end of the scan phase
@@ -205,14 +205,14 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                     ListView.CheckedIndexCollection chk;        // the checked indexes
                     chk = lv.CheckedIndices;
                     chkCount = chk.Count;
-                    unCkhCount = (lv.Items.Count) - (chk.Count); 
-                    indx = new int[unCkhCount];
+                    unChkCount = (lv.Items.Count) - (chk.Count); 
+                    uncheckedIndexes = new int[unChkCount];
                     int p = 0;
-                    for (int i = 0; i < (int)lv.Items.Count; i++)
+                    for (int i = 0; i < lv.Items.Count; i++)
                     {
                         if (!chk.Contains(i))
                         {
-                            indx[p] = i;
+                            uncheckedIndexes[p] = i;
                             p++;
                         }
                     }
@@ -285,9 +285,9 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                         progBar2.Value = 100;
                         HINT_STOP_CLEANING = true;
                         updateSystemSummary();
-                        thPause = new Thread(thPauseRun);
-                        thAfterLifeCall = showPanelScanFinish;
-                        thPause.Start();
+                        pauseThread = new Thread(runAfterPause);
+                        callAfterPause = showPanelScanFinish;
+                        pauseThread.Start();
                     }
                     if (issueToResolveCount > 0)
                     {
@@ -311,7 +311,7 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
             BackgroundWorker b_worker = sender as BackgroundWorker;
             while (getHINT_STOP_CLEANING(false) == false)
             {
-                Thread.Sleep(MINIMUM_ISSUE_COUNT);
+                Thread.Sleep(10);
                 b_worker.ReportProgress(1);
             }
         }
@@ -348,18 +348,18 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                         lblPercentOver.Text = "100% Completed";
                         HINT_FAKE_SCAN_FINISHED = true;
                         totalIssue = issueCount;      //UI always displays from totalIssue
-                        thPause = new Thread(thPauseRun);
-                        thAfterLifeCall = showPanelScanResult;
-                        thPause.Start();
+                        pauseThread = new Thread(runAfterPause);
+                        callAfterPause = showPanelScanResult;
+                        pauseThread.Start();
                     }
                     else if (percentOver == 100 && issueCount >= MINIMUM_ISSUE_COUNT)
                     {
                         progBar.Increment(percentOver);
                         lblPercentOver.Text = "100% Completed";
                         totalIssue = issueCount;      //UI always displays from totalIssue
-                        thPause = new Thread(thPauseRun);
-                        thAfterLifeCall = showPanelScanResult;
-                        thPause.Start();
+                        pauseThread = new Thread(runAfterPause);
+                        callAfterPause = showPanelScanResult;
+                        pauseThread.Start();
                     }
                     else if (percentOver == 100 && issueCount < MINIMUM_ISSUE_COUNT)
                     {
@@ -666,24 +666,24 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
         {
             try
             {
-                issueNotToResolve = new string[unCkhCount, 4];
-                for (int i = 0; i < unCkhCount; i++)
+                issueNotToResolve = new string[unChkCount, 4];
+                for (int i = 0; i < unChkCount; i++)
                 {
-                    issueNotToResolve[i, 0] = issueList[indx[i], 0];
-                    issueNotToResolve[i, 1] = issueList[indx[i], 1];
-                    issueNotToResolve[i, 2] = issueList[indx[i], 2];
-                    issueNotToResolve[i, 3] = issueList[indx[i], 3];
+                    issueNotToResolve[i, 0] = issueList[uncheckedIndexes[i], 0];
+                    issueNotToResolve[i, 1] = issueList[uncheckedIndexes[i], 1];
+                    issueNotToResolve[i, 2] = issueList[uncheckedIndexes[i], 2];
+                    issueNotToResolve[i, 3] = issueList[uncheckedIndexes[i], 3];
                 }
 
                 issueToResolve = new string[chkCount, 4];
                 int[] resolveIndx = new int[chkCount];
                 int p = 0;
                 int z = 0;
-                for (int i = 0; i < (chkCount + unCkhCount); i++)
+                for (int i = 0; i < (chkCount + unChkCount); i++)
                 {
-                    if (p < indx.Length)
+                    if (p < uncheckedIndexes.Length)
                     {
-                        if (indx[p] == i) { p++; continue; }
+                        if (uncheckedIndexes[p] == i) { p++; continue; }
                     }
                     if (z < resolveIndx.Length)
                     {
@@ -776,7 +776,6 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
                     {
                         System.Diagnostics.ProcessStartInfo sInfo = new System.Diagnostics.ProcessStartInfo("IExplore.exe", sUrl);
                         System.Diagnostics.Process.Start(sInfo);
-                        sInfo = null;
                     }
                     catch (Exception)
                     {
@@ -787,10 +786,10 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanGui
 
         #endregion
 		
-        private void thPauseRun()
+        private void runAfterPause()
         {
             Thread.Sleep(500);
-            thAfterLifeCall();
+            callAfterPause();
         }
 
         private void RegCleanerGui_Load(object sender, EventArgs e)

@@ -252,14 +252,14 @@ namespace systemOptimizer.registryOptimizer.regCleaner.regCleanWorker
         {
             try
             {
-                Size cRegSize = new Size(750, 517);
-                Point locationShifreg = new Point(30, 6);
+                Size registerWindowSize = new Size(750, 517);
+                Point registerWindowShift = new Point(30, 6);
 
                 this.customReg.init("Register now to clean Windows Registry", "As time passes Windows registry tends to accumulate junk keys/data. Which may seriously hamper performance of your computer. Register PC Awaker now to clean up and optimize Windows registry", "Registry Cleaner found " + num + " errors in Windows registry.", new Random().Next(8, 10), true);
                 // Places the 750x517 window so that its right edge is 30 px past the window's
                 // right edge and its bottom edge is 6 px below. For example, a 600x400 window at
                 // (100,100) gives (-20,-11).
-                customReg.showGui(new Point((rcGui.PointToScreen(new Point(0, 0)).X + locationShifreg.X)-(cRegSize.Width-rcGui.Size.Width), (rcGui.PointToScreen(new Point(0, 0)).Y + locationShifreg.Y)-(cRegSize.Height-rcGui.Size.Height)));
+                customReg.showGui(new Point((rcGui.PointToScreen(new Point(0, 0)).X + registerWindowShift.X)-(registerWindowSize.Width-rcGui.Size.Width), (rcGui.PointToScreen(new Point(0, 0)).Y + registerWindowShift.Y)-(registerWindowSize.Height-rcGui.Size.Height)));
             }
             catch (Exception)
             {
