@@ -9,7 +9,7 @@ namespace systemOptimizer.startupController.manageDb
 	{
 		string filePath;
 		string date;
-		public bool firstRun;
+		public bool fileExisted;
 		public string Date
 		{
 			get {
@@ -23,9 +23,9 @@ namespace systemOptimizer.startupController.manageDb
 		{
 			filePath = path + fileName;
 			if(!File.Exists(filePath)) {
-				firstRun = false;
+				fileExisted = false;
 			} else {
-				firstRun = true;
+				fileExisted = true;
 			}
 		}
 		
@@ -46,8 +46,8 @@ namespace systemOptimizer.startupController.manageDb
 		
 		public string[,] readData()
 		{
-			// firstRun is true only when the file existed at construction.
-			if(!firstRun) {
+			// fileExisted tells whether the file existed at construction.
+			if(!fileExisted) {
 				return null;
 			}
 			int lines = countLines();

@@ -11,12 +11,12 @@ namespace systemOptimizer.register.mainWindow.registrationGui
         private Point loc;
         private Size siz;
 
-        public DarkLayer(RegistrationGui pa,Point p,Size s)
+        public DarkLayer(RegistrationGui gui,Point location,Size size)
         {
-            topLayer = pa;
+            topLayer = gui;
            
-            loc = p;
-            siz = s;
+            loc = location;
+            siz = size;
 
             init();
         }

@@ -101,7 +101,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             this.panelPg2InfoPane.Name = "panelPg2InfoPane";
             this.panelPg2InfoPane.Size = new System.Drawing.Size(523, 58);
             this.panelPg2InfoPane.TabIndex = 2;
-            this.panelPg2InfoPane.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
+            this.panelPg2InfoPane.Paint += new System.Windows.Forms.PaintEventHandler(this.panelPg2InfoPane_Paint);
             // 
             // lblPg2DynamicInstallDateAtInfoPanel
             // 
@@ -199,9 +199,9 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             this.picboxPg2Uninstall.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.picboxPg2Uninstall.TabIndex = 3;
             this.picboxPg2Uninstall.TabStop = false;
-            this.picboxPg2Uninstall.MouseLeave += new System.EventHandler(this.pictureBox2_MouseLeave);
-            this.picboxPg2Uninstall.Click += new System.EventHandler(this.pictureBox2_Click);
-            this.picboxPg2Uninstall.MouseEnter += new System.EventHandler(this.pictureBox2_MouseEnter);
+            this.picboxPg2Uninstall.MouseLeave += new System.EventHandler(this.picboxPg2Uninstall_MouseLeave);
+            this.picboxPg2Uninstall.Click += new System.EventHandler(this.picboxPg2Uninstall_Click);
+            this.picboxPg2Uninstall.MouseEnter += new System.EventHandler(this.picboxPg2Uninstall_MouseEnter);
             // 
             // picboxPg2UninstallManagerLogo
             // 
@@ -222,9 +222,9 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             this.picboxPg2Back.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.picboxPg2Back.TabIndex = 5;
             this.picboxPg2Back.TabStop = false;
-            this.picboxPg2Back.MouseLeave += new System.EventHandler(this.pictureBox4_MouseLeave);
-            this.picboxPg2Back.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox4_MouseClick);
-            this.picboxPg2Back.MouseEnter += new System.EventHandler(this.pictureBox4_MouseEnter);
+            this.picboxPg2Back.MouseLeave += new System.EventHandler(this.picboxPg2Back_MouseLeave);
+            this.picboxPg2Back.MouseClick += new System.Windows.Forms.MouseEventHandler(this.picboxPg2Back_MouseClick);
+            this.picboxPg2Back.MouseEnter += new System.EventHandler(this.picboxPg2Back_MouseEnter);
             // 
             // panelPg2Background
             // 
@@ -423,9 +423,9 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             this.picboxPg1UpgradetoFullVersion.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.picboxPg1UpgradetoFullVersion.TabIndex = 0;
             this.picboxPg1UpgradetoFullVersion.TabStop = false;
-            this.picboxPg1UpgradetoFullVersion.MouseLeave += new System.EventHandler(this.pictureBox9_MouseLeave);
+            this.picboxPg1UpgradetoFullVersion.MouseLeave += new System.EventHandler(this.picboxPg1UpgradetoFullVersion_MouseLeave);
             this.picboxPg1UpgradetoFullVersion.Click += new System.EventHandler(this.picboxPg1UpgradetoFullVersion_Click);
-            this.picboxPg1UpgradetoFullVersion.MouseEnter += new System.EventHandler(this.pictureBox9_MouseEnter);
+            this.picboxPg1UpgradetoFullVersion.MouseEnter += new System.EventHandler(this.picboxPg1UpgradetoFullVersion_MouseEnter);
             // 
             // picboxPg1SelectSoftwares
             // 
@@ -437,9 +437,9 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             this.picboxPg1SelectSoftwares.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.picboxPg1SelectSoftwares.TabIndex = 3;
             this.picboxPg1SelectSoftwares.TabStop = false;
-            this.picboxPg1SelectSoftwares.MouseLeave += new System.EventHandler(this.pictureBox8_MouseLeave);
-            this.picboxPg1SelectSoftwares.Click += new System.EventHandler(this.pictureBox8_Click);
-            this.picboxPg1SelectSoftwares.MouseEnter += new System.EventHandler(this.pictureBox8_MouseEnter);
+            this.picboxPg1SelectSoftwares.MouseLeave += new System.EventHandler(this.picboxPg1SelectSoftwares_MouseLeave);
+            this.picboxPg1SelectSoftwares.Click += new System.EventHandler(this.picboxPg1SelectSoftwares_Click);
+            this.picboxPg1SelectSoftwares.MouseEnter += new System.EventHandler(this.picboxPg1SelectSoftwares_MouseEnter);
             // 
             // picboxPg1StepInfo
             // 

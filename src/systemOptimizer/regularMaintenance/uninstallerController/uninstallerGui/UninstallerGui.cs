@@ -18,10 +18,10 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
         private UninstallerWorker parent;
         CustomTabControl customTabControl;
 
-        public UninstallerGui(UninstallerWorker pa)
+        public UninstallerGui(UninstallerWorker worker)
         {
             InitializeComponent();
-            parent = pa;
+            parent = worker;
 
             lvs = new ListView[2];
             // Exactly two tables are built, matching the fixed length of lvs. getTabname must
@@ -70,7 +70,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             }
 
             // Clicking the tab strip resets the info panel to the first row of the tab now shown.
-            customTabControl.Click += new EventHandler(tab2_Click);
+            customTabControl.Click += new EventHandler(customTabControl_Click);
 
             customTabControl.DisplayStyle = TabStyle.Chrome;
 
@@ -161,7 +161,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
                 // The row's position inside the active tab's list, after tab 0's rows when tab 1 is
                 // active.
                 selectedIndex = Convert.ToInt32(lvs[customTabControl.SelectedIndex].SelectedIndices[0].ToString()) + (customTabControl.SelectedIndex == 1 ? lvs[0].Items.Count : 0);
-                // The first column's text is the name that pictureBox2_Click passes to
+                // The first column's text is the name that picboxPg2Uninstall_Click passes to
                 // uninstallTheProcess.
                 selectedProgramName = lvs[customTabControl.SelectedIndex].SelectedItems[0].Text;
                 String iconFile = parent.getIcon(selectedIndex);
@@ -177,28 +177,28 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
                     if (shown != null)
                         shown.Dispose();
                 }
-                string version = parent.getVersionName(selectedIndex);
-                if (version != null)
+                string detail = parent.getVersionName(selectedIndex);
+                if (detail != null)
                 {
-                    lblPg2DynamicVersionAtInfoPanel.Text = version;
+                    lblPg2DynamicVersionAtInfoPanel.Text = detail;
                 }
                 else
                 {
                     lblPg2DynamicVersionAtInfoPanel.Text = "Not Available";
                 }
-                version = parent.getProgramPublisher(selectedIndex);
-                if (version != null)
+                detail = parent.getProgramPublisher(selectedIndex);
+                if (detail != null)
                 {
-                    lblPg2DynamicPublisherAtInfoPanel.Text = version;
+                    lblPg2DynamicPublisherAtInfoPanel.Text = detail;
                 }
                 else
                 {
                     lblPg2DynamicPublisherAtInfoPanel.Text = "Not Available";
                 }
-                version = parent.getInstalledDate(selectedIndex);
-                if (version != null)
+                detail = parent.getInstalledDate(selectedIndex);
+                if (detail != null)
                 {
-                    lblPg2DynamicInstallDateAtInfoPanel.Text = version;
+                    lblPg2DynamicInstallDateAtInfoPanel.Text = detail;
                 }
                 else
                 {
@@ -237,28 +237,28 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             {
                 picboxPg2Icon.BackgroundImage = System.Drawing.Icon.ExtractAssociatedIcon(iconFile).ToBitmap();
             }
-            string version = parent.getVersionName(selectedIndex);
-            if (version != null)
+            string detail = parent.getVersionName(selectedIndex);
+            if (detail != null)
             {
-                lblPg2DynamicVersionAtInfoPanel.Text = version;
+                lblPg2DynamicVersionAtInfoPanel.Text = detail;
             }
             else
             {
                 lblPg2DynamicVersionAtInfoPanel.Text = "Not Available";
             }
-            version = parent.getProgramPublisher(selectedIndex);
-            if (version != null)
+            detail = parent.getProgramPublisher(selectedIndex);
+            if (detail != null)
             {
-                lblPg2DynamicPublisherAtInfoPanel.Text = version;
+                lblPg2DynamicPublisherAtInfoPanel.Text = detail;
             }
             else
             {
                 lblPg2DynamicPublisherAtInfoPanel.Text = "Not Available";
             }
-            version = parent.getInstalledDate(selectedIndex);
-            if (version != null)
+            detail = parent.getInstalledDate(selectedIndex);
+            if (detail != null)
             {
-                lblPg2DynamicInstallDateAtInfoPanel.Text = version;
+                lblPg2DynamicInstallDateAtInfoPanel.Text = detail;
             }
             else
             {
@@ -267,10 +267,10 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
         }
 
 
-        public void showTab(CustomTabControl cc)
+        public void showTab(CustomTabControl tabControl)
         {
             // The tab control lives inside panelPg2Background, so it hides and shows with page 2.
-            this.panelPg2Background.Controls.Add(cc); //add the passed dynamic tab control
+            this.panelPg2Background.Controls.Add(tabControl); //add the passed dynamic tab control
         }
 
         public void refreshTab()
@@ -326,7 +326,7 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
             panelPg1Background.Show();
         }
 
-        private void panel2_Paint(object sender, PaintEventArgs e)
+        private void panelPg2InfoPane_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -336,65 +336,65 @@ namespace systemOptimizer.regularMaintenance.uninstallerController.uninstallerGu
 
         }
 
-        private void pictureBox8_Click(object sender, EventArgs e)
+        private void picboxPg1SelectSoftwares_Click(object sender, EventArgs e)
         {
             
             showPage2();
         }
 
-        private void pictureBox8_MouseLeave(object sender, EventArgs e)
+        private void picboxPg1SelectSoftwares_MouseLeave(object sender, EventArgs e)
         {
             picboxPg1SelectSoftwares.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.selectSoftwareButton;
         }
 
-        private void pictureBox4_MouseClick(object sender, MouseEventArgs e)
+        private void picboxPg2Back_MouseClick(object sender, MouseEventArgs e)
         {
             showPage1();
         }
 
-        private void pictureBox8_MouseEnter(object sender, EventArgs e)
+        private void picboxPg1SelectSoftwares_MouseEnter(object sender, EventArgs e)
         {
             picboxPg1SelectSoftwares.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.selectSoftwareButtonHover;
         }
 
-        private void pictureBox4_MouseEnter(object sender, EventArgs e)
+        private void picboxPg2Back_MouseEnter(object sender, EventArgs e)
         {
             picboxPg2Back.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.backButtnHover1;
         }
 
-        private void pictureBox4_MouseLeave(object sender, EventArgs e)
+        private void picboxPg2Back_MouseLeave(object sender, EventArgs e)
         {
             picboxPg2Back.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.backButtnIdle1;
         }
 
-        private void pictureBox2_MouseEnter(object sender, EventArgs e)
+        private void picboxPg2Uninstall_MouseEnter(object sender, EventArgs e)
         {
             picboxPg2Uninstall.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.uninstallBtnHover1;
         }
 
-        private void pictureBox2_MouseLeave(object sender, EventArgs e)
+        private void picboxPg2Uninstall_MouseLeave(object sender, EventArgs e)
         {
             picboxPg2Uninstall.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.uninstallBtnIlde1;
         }
 
-        private void pictureBox9_MouseEnter(object sender, EventArgs e)
+        private void picboxPg1UpgradetoFullVersion_MouseEnter(object sender, EventArgs e)
         {
             picboxPg1UpgradetoFullVersion.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.upgradeFullVersionButtonHover;
         }
 
-        private void pictureBox9_MouseLeave(object sender, EventArgs e)
+        private void picboxPg1UpgradetoFullVersion_MouseLeave(object sender, EventArgs e)
         {
             picboxPg1UpgradetoFullVersion.BackgroundImage = global::UninstallerControlClass2.Properties.Resources.upgradeFullVersionButton;
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void picboxPg2Uninstall_Click(object sender, EventArgs e)
         {
             // selectedProgramName is only set by a row selection or by initializeSelectionOnTab;
             // before either runs it is null.
             parent.uninstallTheProcess(selectedProgramName);
         }
 
-        private void tab2_Click(object sender, EventArgs e)
+        private void customTabControl_Click(object sender, EventArgs e)
         {
             initializeSelectionOnTab();
         }
