@@ -819,8 +819,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
         private void backgroundWorker_diskOptimizer_scanning_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This j is local and only paces reports. ProgressChanged uses the fields i and j
-            // instead. One file name is shown every 50 ms until cancelled.
+            // This j is local and only paces reports. ProgressChanged uses the fields folderIndex
+            // and fileIndex instead. One file name is shown every 50 ms until cancelled.
             int j = 0;
             do
             {
@@ -871,25 +871,25 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
 
             // This assumes listOfFiles has at least one slot. Null slots and finished slots both
             // move on to the next slot and wrap around modulo the length.
-            if (listOfFiles[i] != null)
+            if (listOfFiles[folderIndex] != null)
             {
-                if (j < listOfFiles[i].Length)
+                if (fileIndex < listOfFiles[folderIndex].Length)
                 {
-                    label68.Text = listOfFiles[i][j];
-                    j++;
+                    label68.Text = listOfFiles[folderIndex][fileIndex];
+                    fileIndex++;
 
                 }
                 else
                 {
-                    i = (++i) % listOfFiles.Length;
-                    j = 0;
+                    folderIndex = (++folderIndex) % listOfFiles.Length;
+                    fileIndex = 0;
                 }
 
             }
             else
             {
-                i = (++i) % listOfFiles.Length;
-                j = 0;
+                folderIndex = (++folderIndex) % listOfFiles.Length;
+                fileIndex = 0;
             }
         }
 

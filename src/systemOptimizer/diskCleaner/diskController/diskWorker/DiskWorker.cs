@@ -52,8 +52,8 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
         private Process defragProcess;
         private Random random = new Random();
         string[][] listOfFiles;
-        int i;
-        int j;
+        int folderIndex;
+        int fileIndex;
 
         private IContainer components;
         private Panel p1;
@@ -669,7 +669,7 @@ namespace systemOptimizer.diskCleaner.diskController.diskWorker
             canBeClosed = false;
             // Shows the found total scaled by the percentage and rounded up. With 37 issues, 50%
             // shows ceil(18.5) = 19, and 100% shows all 37.
-            label5.Text = (Math.Ceiling((float)e.ProgressPercentage * ((backEnd.junkFileFound+backEnd.temporaryFileFound)/100.00))).ToString() +" Issues found";
+            label5.Text = (Math.Ceiling(e.ProgressPercentage * ((backEnd.junkFileFound+backEnd.temporaryFileFound)/100.00))).ToString() +" Issues found";
             label76.Text = label5.Text;
             progressBar1.Value = e.ProgressPercentage;
             label9.Text = "Status: " + e.ProgressPercentage.ToString() + "% Completed";
